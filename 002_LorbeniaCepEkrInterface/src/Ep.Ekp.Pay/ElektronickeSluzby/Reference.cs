@@ -1,0 +1,344 @@
+namespace Lorbenia.Cep.Ekr.Interface.ElektronickeSluzbyService
+{
+    using Lorbenia.Cep.Ekr.Interface.ElektronickeSluzbyService;
+    using System.Runtime.Serialization;
+    using System;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "LicencneOpatrenie_Vstup", Namespace = "http://www.cep.telrolor.sk/ElektronickeSluzby/NacitatPodmienkyRealizacieZOT")]
+    public class LicencneOpatrenie_Vstup : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        [NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        private string ExternyKodTypuLicencieField;
+
+        private System.DateTime PlatnostKDatumuField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public string ExternyKodTypuLicencie
+        {
+            get
+            {
+                return this.ExternyKodTypuLicencieField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ExternyKodTypuLicencieField, value) != true))
+                {
+                    this.ExternyKodTypuLicencieField = value;
+                    this.RaisePropertyChanged("ExternyKodTypuLicencie");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public System.DateTime PlatnostKDatumu
+        {
+            get
+            {
+                return this.PlatnostKDatumuField;
+            }
+            set
+            {
+                if ((this.PlatnostKDatumuField.Equals(value) != true))
+                {
+                    this.PlatnostKDatumuField = value;
+                    this.RaisePropertyChanged("PlatnostKDatumu");
+                }
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "OutputBase", Namespace = "http://www.cep.telrolor.sk/ElektronickeSluzby/OutputBase")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZiskanieOvereniaPlatnostiVydanychLicencii_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrihlasenieMenomHeslom_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(StavKonaniaZot_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrihlasenieCertifikatom_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutiePpaReportu_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VyhodnotitColneVyhlasenie_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrijatieASpracovaniePoziadavkyNaReportISSubjektu_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieVydanychLicenciiISSubjektuStart_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieDatReportuISVS_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieDetailuTypuReportuISVS_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieDetailuPoziadavkyISVS_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieTypovReportovISVS_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PrijatieASpracovaniePoziadavkyNaReportISVS_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieDatReportuISSubjektu_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieVydanychLicenciiISSubjektuContinue_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieDetailuTypuReportuISSubjektu_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VytvoreniePokynuNaUhraduPreZiskanieLicencieZotISVS_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TypLicencie_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieDetailuPoziadavkyISSubjektu_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieRelevantnychInformaciiISVS_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ZiskanieInformaciiOPlatbachZPlatobnehoModuluUpvsISVS_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieZoznamuZiadostiOVydanieLicencie_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(LicencneOpatrenie_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieVydanychLicenciiContinue_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(OvereniePodaniaZiadostiOLicenciu_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TypPodania_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieTypovReportovISSubjektu_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VydanieLicenciePreRealizaciuZot_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieVydanychLicenciiStart_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PlneniePodmienokPreRealizaciuZot_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PotvrdeniePrevzatiaPpaReportu_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PoskytnutieKontextuTypuPodania_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VydanieInformaciiZColnehoKonaniaPreIneISVS_Vystup))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(Odhlasenie_Vystup))]
+    public class OutputBase : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        [NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        private NavratovaHodnota NavratovaHodnotaField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public NavratovaHodnota NavratovaHodnota
+        {
+            get
+            {
+                return this.NavratovaHodnotaField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.NavratovaHodnotaField, value) != true))
+                {
+                    this.NavratovaHodnotaField = value;
+                    this.RaisePropertyChanged("NavratovaHodnota");
+                }
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "NavratovaHodnota", Namespace = "http://www.cep.telrolor.sk/ElektronickeSluzby/NavratovaHodnota")]
+    public class NavratovaHodnota : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged
+    {
+
+        [NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+        private string KodField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PopisField;
+
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData
+        {
+            get
+            {
+                return this.extensionDataField;
+            }
+            set
+            {
+                this.extensionDataField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public string Kod
+        {
+            get
+            {
+                return this.KodField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.KodField, value) != true))
+                {
+                    this.KodField = value;
+                    this.RaisePropertyChanged("Kod");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Popis
+        {
+            get
+            {
+                return this.PopisField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.PopisField, value) != true))
+                {
+                    this.PopisField = value;
+                    this.RaisePropertyChanged("Popis");
+                }
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "VyhodnotitColneVyhlasenie_Vystup", Namespace = "http://www.cep.telrolor.sk/ElektronickeSluzby/VyhodnotitColneVyhlasenie_Vystup")]
+    public class VyhodnotitColneVyhlasenie_Vystup : OutputBase
+    {
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ColneVyhlasenie ColneVyhlasenieField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ColneVyhlasenie ColneVyhlasenie
+        {
+            get
+            {
+                return this.ColneVyhlasenieField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ColneVyhlasenieField, value) != true))
+                {
+                    this.ColneVyhlasenieField = value;
+                    this.RaisePropertyChanged("ColneVyhlasenie");
+                }
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "PoskytnutieVydanychLicenciiISSubjektuContinue_Vystup", Namespace = "http://www.cep.telrolor.sk/ElektronickeSluzby/InformacieOVydanychLicenciachISSubjektuContinue")]
+    public class PoskytnutieVydanychLicenciiISSubjektuContinue_Vystup : OutputBase
+    {
+
+        private PoskytnutieVydanychLicenciiISSubjektu_IdentifikaciaSubjektu SubjektField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.Generic.List<PoskytnutieVydanychLicenciiISSubjektu_VydanaLicenciaInfo> VydaneLicencieField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired = true)]
+        public PoskytnutieVydanychLicenciiISSubjektu_IdentifikaciaSubjektu Subjekt
+        {
+            get
+            {
+                return this.SubjektField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.SubjektField, value) != true))
+                {
+                    this.SubjektField = value;
+                    this.RaisePropertyChanged("Subjekt");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<PoskytnutieVydanychLicenciiISSubjektu_VydanaLicenciaInfo> VydaneLicencie
+        {
+            get
+            {
+                return this.VydaneLicencieField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.VydaneLicencieField, value) != true))
+                {
+                    this.VydaneLicencieField = value;
+                    this.RaisePropertyChanged("VydaneLicencie");
+                }
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name = "PrijatieASpracovaniePoziadavkyNaReportISSubjektu_Vystup", Namespace = "http://www.cep.telrolor.sk/ElektronickeSluzby/PrijatieASpracovaniePoziadavkyNaReportISSubjektu")]
+    public class PrijatieASpracovaniePoziadavkyNaReportISSubjektu_Vystup : OutputBase
+    {
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.Guid> IDPoziadavkyField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> IDPoziadavky
+        {
+            get
+            {
+                return this.IDPoziadavkyField;
+            }
+            set
+            {
+                if ((this.IDPoziadavkyField.Equals(value) != true))
+                {
+                    this.IDPoziadavkyField = value;
+                    this.RaisePropertyChanged("IDPoziadavky");
+                }
+            }
+        }
+    }
+}

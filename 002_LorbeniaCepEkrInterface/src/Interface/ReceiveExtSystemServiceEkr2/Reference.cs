@@ -1,0 +1,14 @@
+namespace Lorbenia.Cep.Ekr.Interface.ReceiveExtSystemServiceEkr2 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.lorbenia.sk/CEPEKRe", ConfigurationName="ReceiveExtSystemServiceEkr2.ReceiverExtSystemSoap")]
+    public interface ReceiverExtSystemSoap {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.lorbenia.sk/CEPEKRe/RecieveMessageFromExternalSystem", ReplyAction="*")]
+        Lorbenia.Cep.Ekr.Interface.ReceiveExtSystemServiceEkr2.RecieveMessageFromExternalSystemResponse RecieveMessageFromExternalSystem(Lorbenia.Cep.Ekr.Interface.ReceiveExtSystemServiceEkr2.RecieveMessageFromExternalSystemRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.lorbenia.sk/CEPEKRe/RecieveMessageFromExternalSystem", ReplyAction="*")]
+        System.Threading.Tasks.Task<Lorbenia.Cep.Ekr.Interface.ReceiveExtSystemServiceEkr2.RecieveMessageFromExternalSystemResponse> RecieveMessageFromExternalSystemAsync(Lorbenia.Cep.Ekr.Interface.ReceiveExtSystemServiceEkr2.RecieveMessageFromExternalSystemRequest request);
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace Lorbenia.Cep.Ekr.Interface.Ekr2AttachmentsHistComService
+{
+    /// <remarks/>
+    [GeneratedCode("System.Xml", "4.8.9037.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.lorbenia.sk/CEPEKRe")]
+    public class DetailPodanieExternySystem : DetailPodanieBase
+    {
+        private string subjectTypeField;
+
+        private string subjectIDField;
+
+        private string podatelnaIDField;
+
+        /// <remarks/>
+        [XmlElement(Order = 0)]
+        public string SubjectType
+        {
+            get
+            {
+                return subjectTypeField;
+            }
+            set
+            {
+                subjectTypeField = value;
+                RaisePropertyChanged("SubjectType");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 1)]
+        public string SubjectID
+        {
+            get
+            {
+                return subjectIDField;
+            }
+            set
+            {
+                subjectIDField = value;
+                RaisePropertyChanged("SubjectID");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 2)]
+        public string PodatelnaID
+        {
+            get
+            {
+                return podatelnaIDField;
+            }
+            set
+            {
+                podatelnaIDField = value;
+                RaisePropertyChanged("PodatelnaID");
+            }
+        }
+    }
+}

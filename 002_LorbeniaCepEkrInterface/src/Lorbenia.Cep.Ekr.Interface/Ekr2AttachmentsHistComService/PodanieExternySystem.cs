@@ -1,0 +1,85 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace Lorbenia.Cep.Ekr.Interface.Ekr2AttachmentsHistComService
+{
+    /// <remarks/>
+    [GeneratedCode("System.Xml", "4.8.9037.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.lorbenia.sk/CEPEKRe")]
+    public class PodanieExternySystem : PodanieListItem
+    {
+
+        private string registrationStateField;
+
+        private string registrationIdentifierField;
+
+        private string subjectTypeField;
+
+        private string subjectIDField;
+
+        /// <remarks/>
+        [XmlElement(Order = 0)]
+        public string RegistrationState
+        {
+            get
+            {
+                return registrationStateField;
+            }
+            set
+            {
+                registrationStateField = value;
+                RaisePropertyChanged("RegistrationState");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 1)]
+        public string RegistrationIdentifier
+        {
+            get
+            {
+                return registrationIdentifierField;
+            }
+            set
+            {
+                registrationIdentifierField = value;
+                RaisePropertyChanged("RegistrationIdentifier");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 2)]
+        public string SubjectType
+        {
+            get
+            {
+                return subjectTypeField;
+            }
+            set
+            {
+                subjectTypeField = value;
+                RaisePropertyChanged("SubjectType");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 3)]
+        public string SubjectID
+        {
+            get
+            {
+                return subjectIDField;
+            }
+            set
+            {
+                subjectIDField = value;
+                RaisePropertyChanged("SubjectID");
+            }
+        }
+    }
+}
