@@ -9,12 +9,7 @@ using System.Security.Cryptography.X509Certificates;
 
 using Lorbenia.Cep.Ekr.Interface.Utils;
 using Lorbenia.Cep.Ekr.Interface.OutputClass;
-using Lorbenia.Cep.Ekr.Interface.IamService;
 using Lorbenia.Cep.Ekr.Interface.ElektronickeSluzbyService;
-using Lorbenia.Cep.Ekr.Interface.EvidenceUkonovService;
-using Lorbenia.Cep.Ekr.Interface.Ekr2Service;
-using Lorbenia.Cep.Ekr.Interface.Ekr2UdrzbaCiselnikovService;
-using Lorbenia.Cep.Ekr.Interface.Ekr2SpravaSubjektovService;
 
 
 namespace Lorbenia.Cep.Ekr.Interface.Communication

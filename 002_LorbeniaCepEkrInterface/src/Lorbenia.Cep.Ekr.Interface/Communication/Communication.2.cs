@@ -1,10 +1,6 @@
 using System;
 using Lorbenia.Cep.Ekr.Interface.Utils;
-using Lorbenia.Cep.Ekr.Interface.XmlStruct;
-using Lorbenia.Cep.Ekr.Interface.IsciElektronickeSluzbyService;
 using System.ServiceModel;
-using Lorbenia.Cep.Ekr.Interface.AisElektronickeSluzbyService;
-using Lorbenia.Cep.Ekr.Interface.EState;
 using Lorbenia.Cep.Ekr.Interface.ElektronickeSluzbyService;
 using Lorbenia.Cep.Ekr.Interface.EkrHistComService;
 using System.ServiceModel.Channels;

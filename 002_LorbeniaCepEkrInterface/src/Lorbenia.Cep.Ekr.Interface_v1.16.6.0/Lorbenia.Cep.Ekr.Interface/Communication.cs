@@ -7,7 +7,6 @@ using System.Text;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using Lorbenia.Cep.Ekr.Interface.OutputClass;
-using Lorbenia.Cep.Ekr.Interface.Properties;
 using Lorbenia.Cep.Ekr.Interface.Utils;
 using System.IO;
 using System.Security.Cryptography;

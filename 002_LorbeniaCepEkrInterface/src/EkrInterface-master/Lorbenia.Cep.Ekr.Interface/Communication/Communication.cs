@@ -600,14 +600,5 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
             return false;
         }
 
-        //---------------- DataEnvelopeAttrs ------------------
-
-        internal class DataEnvelopeAttrs
-        {
-            public string Encoding { get; set; }
-            public string MimeType { get; set; }
-            public string Proptype { get; set; }
-            public string Name { get; set; }
-        }
     }
 }
