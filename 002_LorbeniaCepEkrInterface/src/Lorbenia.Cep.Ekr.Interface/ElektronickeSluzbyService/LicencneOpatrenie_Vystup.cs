@@ -1,0 +1,8 @@
+namespace Lorbenia.Cep.Ekr.Interface.ElektronickeSluzbyService {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LicencneOpatrenie_Vystup", Namespace="http://www.cep.telrolor.sk/ElektronickeSluzby/NacitatPodmienkyRealizacieZOT")]
+    [System.SerializableAttribute()]
+    public partial class LicencneOpatrenie_Vystup : OutputBase {
+    }
+}

@@ -1,0 +1,46 @@
+namespace Lorbenia.Cep.Ekr.Interface.ElektronickeSluzbyService {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PrihlasenieCertifikatomVyzva_Vystup", Namespace="http://www.cep.financnasprava.sk/ElektronickeSluzby/PrihlasenieCertifikatomVyzva")]
+    [System.SerializableAttribute()]
+    public partial class PrihlasenieCertifikatomVyzva_Vystup : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private PrihlasenieCertifikatom_ServerObalka PrihlasenieServerObalkaField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public PrihlasenieCertifikatom_ServerObalka PrihlasenieServerObalka {
+            get {
+                return this.PrihlasenieServerObalkaField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PrihlasenieServerObalkaField, value) != true)) {
+                    this.PrihlasenieServerObalkaField = value;
+                    this.RaisePropertyChanged("PrihlasenieServerObalka");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
