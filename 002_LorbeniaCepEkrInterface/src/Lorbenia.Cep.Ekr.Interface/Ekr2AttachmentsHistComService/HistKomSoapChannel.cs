@@ -1,0 +1,10 @@
+using System.CodeDom.Compiler;
+using System.ServiceModel;
+
+namespace Lorbenia.Cep.Ekr.Interface.Ekr2AttachmentsHistComService
+{
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface HistKomSoapChannel : HistKomSoap, IClientChannel
+    {
+    }
+}
