@@ -7,6 +7,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
     using Lorbenia.Cep.Ekr.Interface.OutputClass;
     using System.Xml.Linq;
     using System.Runtime;
+    using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
 
     public partial class Communication : Utils.BaseClass, ICommunication, IObjectSafety
     {

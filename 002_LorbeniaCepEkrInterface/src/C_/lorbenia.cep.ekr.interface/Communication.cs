@@ -11,6 +11,7 @@ using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
 using Lorbenia.Zep.DBridgeNet.Wrapper;
 using Lorbenia.Cep.Ekr.Interface.OutputClass;
 using System.Xml.Schema;
+using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
 
 namespace Lorbenia.Cep.Ekr.Interface.Communication
 {
@@ -401,10 +402,10 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                     signedXml = DBridgeNetHelper.dSigXadesBp.GetSignatureWithASiCEnvelopeBase64();
                    
                     string e_Uri = CreateRegistrationEkr2(
-                        senderID:senderID, recipientID:recipientID, messageTypeUri:registrationExternalCode, 
+                        senderId:senderID, recipientId:recipientID, messageType:registrationExternalCode, 
                         messageSubject:extObjectName, senderBusinessReference:senderBusinessReference,
                         recipientBusinessReference:recipientBusinessReference, objectName:extObjectName, objectDescription:extObjectName,
-                        objectClass: "FORM", objectMimeType:  "application/vnd.etsi.asic-e+zip", objBase64:signedXml);
+                        objectClass: "FORM", objectMimeType:  "application/vnd.etsi.asic-e+zip", objectDataBase64:signedXml);
 
                     if (String.IsNullOrEmpty(e_Uri))
                     {

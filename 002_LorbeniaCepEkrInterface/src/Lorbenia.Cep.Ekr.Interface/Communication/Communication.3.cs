@@ -88,7 +88,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                         return null;
                     }
 
-                    ConsignmentListExternResponse listRequestResult = client.ConsignmentListExtern(new ConsignmentListExternRequest
+                    EkrAttachmentsHistComService.ConsignmentListExternResponse listRequestResult = client.ConsignmentListExtern(new EkrAttachmentsHistComService.ConsignmentListExternRequest
                     {
                         idSubjektu = subjectId,
                         typSubjektu = subjectType,
@@ -374,7 +374,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                     }
 
 
-                    RegistrationListExternResponse listRequestResult = client.RegistrationListExtern(new RegistrationListExternRequest
+                    Ekr2AttachmentsHistComService.RegistrationListExternResponse listRequestResult = client.RegistrationListExtern(new Ekr2AttachmentsHistComService.RegistrationListExternRequest
                     {
                         idSubjektu = subjectId,
                         typSubjektu = subjectType,
