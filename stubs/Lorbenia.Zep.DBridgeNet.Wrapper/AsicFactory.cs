@@ -17,11 +17,11 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
     /// </summary>
     public class AsicFactory
     {
-        private readonly DSigXadesExtender owner;
+        private readonly DSigTools owner;
         private XElement info;
         private string errorMessage = "";
 
-        internal AsicFactory(DSigXadesExtender owner)
+        internal AsicFactory(DSigTools owner)
         {
             this.owner = owner;
         }

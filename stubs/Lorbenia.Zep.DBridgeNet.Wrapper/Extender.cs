@@ -10,16 +10,16 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
 {
     /// <summary>
     /// Podpisové obálky (xzepds:DataSignatures), podanie (xzepr:Registration) z nich, výpisy informácií a overenie podpisov.
-    /// Vytvorené podpisové obálky sa zbierajú do podania až do finalizácie DSigXadesExtender.
+    /// Vytvorené podpisové obálky sa zbierajú do podania až do finalizácie DSigTools.
     /// </summary>
     public class Extender
     {
-        private readonly DSigXadesExtender owner;
+        private readonly DSigTools owner;
         private readonly List<string> dataSignatures = new List<string>();
         private string registration;
         private string errorMessage = "";
 
-        internal Extender(DSigXadesExtender owner)
+        internal Extender(DSigTools owner)
         {
             this.owner = owner;
         }

@@ -15,11 +15,11 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
         private static readonly XNamespace mc = "http://schemas.gov.sk/core/MessageContainer/1.0";
         private static readonly string[] header = { "MessageId", "SenderId", "RecipientId", "MessageType", "MessageSubject", "SenderBusinessReference", "RecipientBusinessReference" };
 
-        private readonly DSigXadesExtender owner;
+        private readonly DSigTools owner;
         private XElement container;
         private string errorMessage = "";
 
-        internal MessageContainer(DSigXadesExtender owner)
+        internal MessageContainer(DSigTools owner)
         {
             this.owner = owner;
         }

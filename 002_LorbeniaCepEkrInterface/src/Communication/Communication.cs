@@ -14,8 +14,6 @@ using System.Runtime.InteropServices;
 using System.ServiceModel;
 using Lorbenia.Zep.DBridgeNet.Wrapper;
 using System.Linq;
-using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
-using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
 
 namespace Lorbenia.Cep.Ekr.Interface.Communication
 {

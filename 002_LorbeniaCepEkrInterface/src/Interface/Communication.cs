@@ -7,7 +7,6 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
     using Lorbenia.Cep.Ekr.Interface.OutputClass;
     using System.Xml.Linq;
     using System.Runtime;
-    using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
 
     public partial class Communication : Utils.BaseClass, ICommunication, IObjectSafety
     {

@@ -27,7 +27,7 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
         private readonly List<SignedItem> items = new List<SignedItem>();
         private string containerBase64;
 
-        internal XadesBpSig()
+        protected XadesBpSig()
         {
         }
 

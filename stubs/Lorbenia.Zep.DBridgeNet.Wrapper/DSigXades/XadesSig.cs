@@ -19,7 +19,7 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
         private readonly List<XmlNode> contents = new List<XmlNode>();
         private string signedXmlWithEnvelope;
 
-        internal XadesSig()
+        protected XadesSig()
         {
         }
 

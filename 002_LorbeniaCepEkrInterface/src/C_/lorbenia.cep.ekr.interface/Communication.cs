@@ -11,7 +11,6 @@ using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
 using Lorbenia.Zep.DBridgeNet.Wrapper;
 using Lorbenia.Cep.Ekr.Interface.OutputClass;
 using System.Xml.Schema;
-using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
 
 namespace Lorbenia.Cep.Ekr.Interface.Communication
 {

@@ -5,8 +5,6 @@ using System.Text;
 using System.Data;
 using Lorbenia.Cep.Ekr.Interface.Utils;
 using Lorbenia.Cep.Ekr.Interface.ReceiveExtSystemServiceEkr2;
-using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
-using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
 
 namespace Lorbenia.Cep.Ekr.Interface.Communication
 {

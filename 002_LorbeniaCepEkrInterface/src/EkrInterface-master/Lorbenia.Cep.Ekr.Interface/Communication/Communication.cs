@@ -14,8 +14,6 @@ using Microsoft.Win32;
 using Lorbenia.Cep.Ekr.Interface.Utils;
 using Lorbenia.Cep.Ekr.Interface.ElektronickeSluzbyService;
 using Lorbenia.Cep.Ekr.Interface.OutputClass;
-using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
-using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
 
 namespace Lorbenia.Cep.Ekr.Interface.Communication
 {

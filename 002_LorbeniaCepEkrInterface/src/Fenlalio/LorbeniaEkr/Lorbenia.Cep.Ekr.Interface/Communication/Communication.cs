@@ -14,7 +14,6 @@ using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
 using System.Data.SqlClient;
 using Lorbenia.Cep.Ekr.Interface.Utils;
 using System.Data;
-using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
 
 namespace Lorbenia.Cep.Ekr.Interface.Communication
 {

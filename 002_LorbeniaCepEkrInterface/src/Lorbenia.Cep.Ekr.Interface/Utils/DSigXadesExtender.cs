@@ -1,15 +1,16 @@
-// Stand-in for the D.Bridge signing component (the desktop signer with a smart card), written for this project's build and tests.
-namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
+using Lorbenia.Zep.DBridgeNet.Wrapper;
+
+namespace Lorbenia.Cep.Ekr.Interface.Utils
 {
     /// <summary>
-    /// Komponent podpisu XAdES baseline (ASiC-E) so stavom nasadenia (DBridgeNetHelper.dSigXadesBp).
+    /// Nastroje D.Bridge (podpisove obalky, podanie, kontajner spravy, ASiC) so stavom nasadenia a finalizacie
     /// </summary>
-    public class XadesSigBpExtended : XadesBpSig
+    public class DSigXadesExtender : DSigTools
     {
         public static bool IsDeployed { get; private set; }
         public static bool IsFinalized { get; private set; }
 
-        internal XadesSigBpExtended()
+        internal DSigXadesExtender()
         {
             IsDeployed = true;
             IsFinalized = false;

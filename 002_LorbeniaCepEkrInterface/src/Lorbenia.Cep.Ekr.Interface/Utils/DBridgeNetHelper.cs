@@ -1,16 +1,15 @@
-// Stand-in for the D.Bridge signing component (the desktop signer with a smart card), written for this project's build and tests.
 using System;
-using System.Diagnostics;
 using System.Xml;
 using System.Xml.Linq;
-using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
 
-namespace Lorbenia.Zep.DBridgeNet.Wrapper.Utils
+using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
+
+namespace Lorbenia.Cep.Ekr.Interface.Utils
 {
     /// <summary>
-    /// Prístup ku komponentom D.Bridge: každý sa po finalizácii pri ďalšom prístupe vytvorí znova.
+    /// Pristup ku komponentom D.Bridge: kazdy sa po finalizacii pri dalsom pristupe vytvori znova.
     /// </summary>
-    public static class DBridgeNetHelper
+    internal static class DBridgeNetHelper
     {
         private static DSigXadesExtender tools;
         private static XadesSigEntended xades;
@@ -18,7 +17,7 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.Utils
         private static string errorMessage = "";
 
         /// <summary>
-        /// Pri true sa podpisovač (kľúč a certifikát) pripraví už pri vytvorení podpisového komponentu, inak až pri podpise.
+        /// Spustenie D.Launchera pri inicializacii (Communication.Initialize)
         /// </summary>
         public static bool InitDLauncher { get; set; }
 
@@ -33,28 +32,28 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.Utils
         }
 
         /// <summary>
-        /// Komponent podpisu XAdES_ZEP; null, ak sa podpisovač nepodarilo pripraviť (GetErrorMessage).
+        /// Komponent podpisu XAdES_ZEP; null, ak sa ho nepodarilo vytvorit (GetErrorMessage).
         /// </summary>
         public static XadesSigEntended dSigXades
         {
             get
             {
-                if ((xades == null || XadesSigEntended.IsFinalized) && launch())
-                    xades = new XadesSigEntended();
-                return xades == null || XadesSigEntended.IsFinalized ? null : xades;
+                if (xades == null || XadesSigEntended.IsFinalized)
+                    xades = create(() => new XadesSigEntended());
+                return xades;
             }
         }
 
         /// <summary>
-        /// Komponent podpisu XAdES baseline (ASiC-E); null, ak sa podpisovač nepodarilo pripraviť (GetErrorMessage).
+        /// Komponent podpisu XAdES baseline (ASiC-E); null, ak sa ho nepodarilo vytvorit (GetErrorMessage).
         /// </summary>
         public static XadesSigBpExtended dSigXadesBp
         {
             get
             {
-                if ((xadesBp == null || XadesSigBpExtended.IsFinalized) && launch())
-                    xadesBp = new XadesSigBpExtended();
-                return xadesBp == null || XadesSigBpExtended.IsFinalized ? null : xadesBp;
+                if (xadesBp == null || XadesSigBpExtended.IsFinalized)
+                    xadesBp = create(() => new XadesSigBpExtended());
+                return xadesBp;
             }
         }
 
@@ -64,18 +63,17 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.Utils
         }
 
         /// <summary>
-        /// Zapíše chybu D.Bridge (metóda methodName) a vytvorí nový DSigXadesExtender.
+        /// Zapise chybu D.Bridge (metoda methodName) a vytvori novy DSigXadesExtender.
         /// </summary>
         public static void LogErrorAndRecreateDSigXadesExtender(DBridgeNetException exception, string methodName)
         {
             errorMessage = exception.Message;
-            Trace.TraceError("DBridgeNet " + methodName + ": " + exception);
+            ErrorLog.Log("Lorbenia.Cep.Ekr.Interface.Communication." + methodName + " DBridgeNet: " + exception, ErrorLog.LogType.Error);
             tools = new DSigXadesExtender();
         }
 
         /// <summary>
-        /// Typ vizualizácie (MediaDestinationTypeDescription) pre XSLT: zadaný typ podpisovej transformácie,
-        /// inak podľa xsl:output method (html - HTML, xml/xhtml - XHTML, inak TXT).
+        /// Typ vizualizacie pre XSLT: zadany typ transformacie, inak podla xsl:output method (html - HTML, xml/xhtml - XHTML, inak TXT).
         /// </summary>
         public static string XmlVisualTransformTypeDescription(string xslt, string transformationType)
         {
@@ -100,20 +98,17 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.Utils
             return "TXT";
         }
 
-        private static bool launch()
+        private static T create<T>(Func<T> factory) where T : class
         {
             errorMessage = "";
-            if (!InitDLauncher)
-                return true;
             try
             {
-                Signer.EnsureIdentity();
-                return true;
+                return factory();
             }
             catch (Exception e)
             {
                 errorMessage = "Nepodarilo sa spustiť podpisovač D.Launcher: " + e.Message;
-                return false;
+                return null;
             }
         }
     }

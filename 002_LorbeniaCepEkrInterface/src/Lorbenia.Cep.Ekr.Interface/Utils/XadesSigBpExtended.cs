@@ -1,15 +1,16 @@
-// Stand-in for the D.Bridge signing component (the desktop signer with a smart card), written for this project's build and tests.
-namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
+using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
+
+namespace Lorbenia.Cep.Ekr.Interface.Utils
 {
     /// <summary>
-    /// Komponent podpisu XAdES_ZEP so stavom nasadenia (DBridgeNetHelper.dSigXades).
+    /// Komponent podpisu XAdES baseline (ASiC-E) so stavom nasadenia a finalizacie
     /// </summary>
-    public class XadesSigEntended : XadesSig
+    public class XadesSigBpExtended : XadesBpSig
     {
         public static bool IsDeployed { get; private set; }
         public static bool IsFinalized { get; private set; }
 
-        internal XadesSigEntended()
+        internal XadesSigBpExtended()
         {
             IsDeployed = true;
             IsFinalized = false;

@@ -1,19 +1,14 @@
 // Stand-in for the D.Bridge signing component (the desktop signer with a smart card), written for this project's build and tests.
-namespace Lorbenia.Zep.DBridgeNet.Wrapper.Utils
+namespace Lorbenia.Zep.DBridgeNet.Wrapper
 {
     /// <summary>
-    /// Nástroje D.Bridge (DBridgeNetHelper.dSigTools): podpisové obálky a podanie, kontajner správy, kontajner ASiC.
+    /// Nástroje D.Bridge: podpisové obálky a podanie, kontajner správy, kontajner ASiC.
     /// Ich stav trvá do Finalize().
     /// </summary>
-    public class DSigXadesExtender : DCommon
+    public class DSigTools : DCommon
     {
-        public static bool IsDeployed { get; private set; }
-        public static bool IsFinalized { get; private set; }
-
-        internal DSigXadesExtender()
+        protected DSigTools()
         {
-            IsDeployed = true;
-            IsFinalized = false;
             Extender = new Extender(this);
             MessageContainer = new MessageContainer(this);
             AsicFactory = new AsicFactory(this);
@@ -27,7 +22,6 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.Utils
 
         protected override void Release()
         {
-            IsFinalized = true;
         }
     }
 }

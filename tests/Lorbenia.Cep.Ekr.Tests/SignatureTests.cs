@@ -1,0 +1,67 @@
+using Lorbenia.Cep.Ekr.Interface.Communication;
+using Lorbenia.Cep.Ekr.Interface.OutputClass;
+using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
+using Xunit;
+
+namespace Lorbenia.Cep.Ekr.Tests
+{
+    public class SignatureTests
+    {
+        /// <summary>The caller's own signer: a data envelope signed outside the library, as the client loads it from a file.</summary>
+        private class CallerSigner : XadesSig
+        {
+            public static string SignedEnvelope(string xml)
+            {
+                var signer = new CallerSigner();
+                Assert.Equal(0, signer.AddXmlObject("Object1", "Žiadosť", xml, null, "urn:ekr:test:ziadost", null, null, null));
+                Assert.Equal(0, signer.Sign("Signature1", "http://www.w3.org/2001/04/xmlenc#sha256", "urn:ekr:test:policy"));
+                return signer.GetSignedXmlWithEnvelope();
+            }
+        }
+
+        private const string Ziadost = "<Ziadost xmlns=\"urn:ekr:test:ziadost\"><Text>Dobrý deň</Text></Ziadost>";
+
+        [Fact]
+        public void DataSignaturesGoIntoTheRegistrationAndReadBack()
+        {
+            var communication = new Communication();
+            Assert.True(communication.Initialize(false), communication.ErrorMessage);
+
+            string dataSignatures = communication.CreateAndAddDataSignature(CallerSigner.SignedEnvelope(Ziadost), "urn:ekr:test:obalka", "OBALKA1", "Obálka");
+            Assert.False(string.IsNullOrEmpty(dataSignatures), communication.ErrorMessage);
+
+            DataSignaturesInfo info = communication.DocumentInfoGet(dataSignatures);
+            Assert.Equal("urn:ekr:test:obalka", info.Uri);
+            Assert.Contains("Dobrý deň", communication.SignedObjectInfoListDetail(communication.SignatureInfoListDetail(info.SignatureInfoList, 0).SignedObjectInfoList, 0).Data);
+
+            Assert.True(communication.ClearDataSignatures());
+            Assert.True(communication.AddDataSignature(dataSignatures), communication.ErrorMessage);
+            string registration = communication.CreateRegistration("urn:ekr:test:podanie", "PODANIE1", "Podanie", "BI-1");
+            Assert.False(string.IsNullOrEmpty(registration), communication.ErrorMessage);
+
+            RegistrationInfo registrationInfo = communication.RegistrationInfoGet(registration);
+            Assert.Equal("BI-1", registrationInfo.BusinessIdentifier);
+            Assert.Equal(1, registrationInfo.DocumentInfoListCount);
+            Assert.True(communication.VerifySignature(registration), communication.ErrorMessage);
+        }
+
+        [Fact]
+        public void VerifySignatureRefusesATamperedDocument()
+        {
+            var communication = new Communication();
+            string envelope = CallerSigner.SignedEnvelope(Ziadost);
+            Assert.True(communication.VerifySignature(envelope), communication.ErrorMessage);
+
+            Assert.False(communication.VerifySignature(envelope.Replace("Dobrý deň", "Dobrú noc")));
+            Assert.NotEqual("", communication.ErrorMessage);
+        }
+
+        [Fact]
+        public void CreateAndAddDataSignatureRefusesDataThatIsNotAnEnvelope()
+        {
+            var communication = new Communication();
+            Assert.Equal("", communication.CreateAndAddDataSignature("toto nie je XML", "urn:ekr:test:obalka", "OBALKA1", "Obálka"));
+            Assert.NotEqual("", communication.ErrorMessage);
+        }
+    }
+}
