@@ -1,5 +1,6 @@
 using Lorbenia.Cep.Ekr.Client.Misc;
 using Lorbenia.Cep.Ekr.Interface;
+using EkrHistComService = Lorbenia.Cep.Ekr.Interface.EkrHistComService;
 using System;
 using System.Data;
 using System.Linq;
