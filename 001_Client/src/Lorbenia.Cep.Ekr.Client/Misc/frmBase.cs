@@ -37,8 +37,8 @@ namespace Lorbenia.Cep.Ekr.Client.Misc
             frmLoading.StartPosition = FormStartPosition.Manual;
             frmLoading.Text = "EKR";
             frmLoading.TopMost = true;
-            Rectangle bounds = owner.RectangleToScreen(owner.ClientRectangle);
-            frmLoading.Location = new Point(bounds.X + (bounds.Width - frmLoading.Width) / 2, bounds.Y + (bounds.Height - frmLoading.Height) / 2);
+            Form main = owner.MdiParent ?? owner;
+            frmLoading.Location = new Point(main.Left + (main.Width - frmLoading.Width) / 2, main.Top + (main.Height - frmLoading.Height) / 2);
             frmLoading.Show();
             frmLoading.Refresh();
             return frmLoading;
