@@ -29,6 +29,8 @@ namespace Lorbenia.Cep.Ekr.Interface.Utils
         protected override ServiceEndpoint CreateDescription()
         {
             ServiceEndpoint serviceEndpoint = base.CreateDescription();
+            if (configurationPath == null)
+                return serviceEndpoint; // Mono: volane uz z konstruktora ChannelFactory, este pred nastavenim cesty
 
             ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
             fileMap.ExeConfigFilename = configurationPath;
@@ -55,8 +57,21 @@ namespace Lorbenia.Cep.Ekr.Interface.Utils
 
             foreach (IBindingConfigurationElement element in bindingCollection.ConfiguredBindings)
             {
-                if (element.Name == bindingConfiguration)
+                if (element.Name != bindingConfiguration)
+                    continue;
+                try
+                {
                     element.ApplyConfiguration(binding);
+                }
+                catch (NotImplementedException) when (binding is WSHttpBinding)
+                {
+                    // Mono nema WSHttpBindingElement.OnApplyConfiguration: hodnoty, ktore nastavuje app.config kniznice
+                    WSHttpBindingElement wsElement = (WSHttpBindingElement)element;
+                    ((WSHttpBinding)binding).Security.Mode = wsElement.Security.Mode;
+                    ((WSHttpBinding)binding).MaxReceivedMessageSize = wsElement.MaxReceivedMessageSize;
+                    if (wsElement.ReaderQuotas.MaxStringContentLength > 0)
+                        ((WSHttpBinding)binding).ReaderQuotas.MaxStringContentLength = wsElement.ReaderQuotas.MaxStringContentLength;
+                }
             }
 
             return binding;

@@ -214,7 +214,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                     ErrorLog.Log($"Lorbenia.Cep.Ekr.Interface.Communication.LogoutECommerce: Úspešné odhlásenie v čase: {DateTime.Now.ToLocalTime().ToString()}, TokenID: {tD.TokenId}", ErrorLog.LogType.Info);
                 }
 
-                tD = null;
+                iamTokenDescriptorECommerce = null;
                 return true;
             }
             catch (Exception ex)

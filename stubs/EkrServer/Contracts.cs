@@ -1,0 +1,60 @@
+// Stand-in for the EKR gateway's web services, written for this project's runs and tests.
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace EkrServer
+{
+    /// <summary>
+    /// Dátové typy služieb knižnice: rovnaké mená polí a vlastností sa opakujú v menných priestoroch jednotlivých služieb
+    /// (EKR, EKR2, ECommerce, s prílohami), preto sa čítajú a plnia podľa mena.
+    /// </summary>
+    internal static class Contracts
+    {
+        /// <summary>
+        /// Hodnota poľa alebo vlastnosti name objektu; null, ak objekt alebo člen chýba.
+        /// </summary>
+        internal static object Value(object source, string name)
+        {
+            if (source == null)
+                return null;
+            FieldInfo field = source.GetType().GetField(name);
+            if (field != null)
+                return field.GetValue(source);
+            PropertyInfo property = source.GetType().GetProperty(name);
+            return property == null ? null : property.GetValue(source);
+        }
+
+        /// <summary>
+        /// Nový objekt typu T s vlastnosťami nastavenými z hodnôt podľa mena (hodnoty, pre ktoré typ vlastnosť nemá, sa vynechajú).
+        /// </summary>
+        internal static T Make<T>(Dictionary<string, object> values) where T : new()
+        {
+            T result = new T();
+            foreach (PropertyInfo property in typeof(T).GetProperties())
+            {
+                object value;
+                if (property.CanWrite && values.TryGetValue(property.Name, out value))
+                    property.SetValue(result, value);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Výsledok s kódom a popisom (Code, Description).
+        /// </summary>
+        internal static T Result<T>(int code, string description) where T : new()
+        {
+            return Make<T>(new Dictionary<string, object> { { "Code", code }, { "Description", description } });
+        }
+
+        /// <summary>
+        /// Chyba v tvare výsledku T (Code, Description); ak T pole pre kód nemá, chyba služby (fault).
+        /// </summary>
+        internal static T Error<T>(GatewayException error) where T : new()
+        {
+            if (typeof(T).GetProperty("Code") == null)
+                throw error.ToFault();
+            return Result<T>(error.Code, error.Message);
+        }
+    }
+}

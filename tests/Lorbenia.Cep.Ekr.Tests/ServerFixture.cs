@@ -1,0 +1,77 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.Text.RegularExpressions;
+using Lorbenia.Cep.Ekr.Interface.Utils;
+using Lorbenia.Zep.DBridgeNet.Wrapper.Utils;
+using Xunit;
+
+namespace Lorbenia.Cep.Ekr.Tests
+{
+    /// <summary>
+    /// Starts the EKR gateway stand-in (stubs/EkrServer) on a free port and points the library's app.config at it.
+    /// </summary>
+    public class ServerFixture : IDisposable
+    {
+        public const string User = "ekr.tester", Password = "Heslo.123";
+        public readonly string ServerDir, Address;
+        private readonly Process server;
+
+        public ServerFixture()
+        {
+            // the library's folder is tests/Lorbenia.Cep.Ekr.Tests/bin/<Configuration>/net48
+            DirectoryInfo output = new DirectoryInfo(Path.GetDirectoryName(BaseClass.MainConfigPath));
+            ServerDir = Path.Combine(output.Parent.Parent.Parent.Parent.Parent.FullName, "stubs", "EkrServer", "bin", output.Parent.Name, output.Name);
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            Address = "http://127.0.0.1:" + port + "/";
+            File.WriteAllText(BaseClass.MainConfigPath, Regex.Replace(File.ReadAllText(BaseClass.MainConfigPath), @"http://127\.0\.0\.1:\d+/", Address));
+
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(ServerDir, "EkrServer.exe") + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+            string line = server.StandardOutput.ReadLine();
+            if (line == null || !line.Contains(Address))
+                throw new InvalidOperationException("EkrServer did not start: " + line);
+        }
+
+        public void Dispose()
+        {
+            server.Kill();
+            server.WaitForExit();
+        }
+
+        /// <summary>
+        /// A client of the stand-in's own, as another program that hands a token over would have.
+        /// </summary>
+        public T Client<T>(string path)
+        {
+            return new ChannelFactory<T>(new WSHttpBinding(SecurityMode.None), Address + path).CreateChannel();
+        }
+
+        /// <summary>
+        /// Signs a document with the signer as a caller of LoginCBegin does.
+        /// </summary>
+        public static string Sign(string document)
+        {
+            try
+            {
+                Assert.Equal(0, DBridgeNetHelper.dSigXades.AddXmlObject("Login", "Sprievodka_v01", document, null, null, null, null, null));
+                Assert.Equal(0, DBridgeNetHelper.dSigXades.Sign("LoginSignature", null, null));
+                return DBridgeNetHelper.dSigXades.GetSignedXmlWithEnvelope();
+            }
+            finally
+            {
+                DBridgeNetHelper.dSigXades.Finalize();
+            }
+        }
+    }
+
+    [CollectionDefinition("EkrServer")]
+    public class ServerCollection : ICollectionFixture<ServerFixture>
+    {
+    }
+}
