@@ -1,24 +1,11 @@
 using Lorbenia.Cep.Ekr.Interface.Communication;
 using Lorbenia.Cep.Ekr.Interface.OutputClass;
-using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
 using Xunit;
 
 namespace Lorbenia.Cep.Ekr.Tests
 {
     public class SignatureTests
     {
-        /// <summary>The caller's own signer: a data envelope signed outside the library, as the client loads it from a file.</summary>
-        private class CallerSigner : XadesSig
-        {
-            public static string SignedEnvelope(string xml)
-            {
-                var signer = new CallerSigner();
-                Assert.Equal(0, signer.AddXmlObject("Object1", "Žiadosť", xml, null, "urn:ekr:test:ziadost", null, null, null));
-                Assert.Equal(0, signer.Sign("Signature1", "http://www.w3.org/2001/04/xmlenc#sha256", "urn:ekr:test:policy"));
-                return signer.GetSignedXmlWithEnvelope();
-            }
-        }
-
         private const string Ziadost = "<Ziadost xmlns=\"urn:ekr:test:ziadost\"><Text>Dobrý deň</Text></Ziadost>";
 
         [Fact]
@@ -27,7 +14,7 @@ namespace Lorbenia.Cep.Ekr.Tests
             var communication = new Communication();
             Assert.True(communication.Initialize(false), communication.ErrorMessage);
 
-            string dataSignatures = communication.CreateAndAddDataSignature(CallerSigner.SignedEnvelope(Ziadost), "urn:ekr:test:obalka", "OBALKA1", "Obálka");
+            string dataSignatures = communication.CreateAndAddDataSignature(CallerSigner.Sign(Ziadost, "urn:ekr:test:ziadost"), "urn:ekr:test:obalka", "OBALKA1", "Obálka");
             Assert.False(string.IsNullOrEmpty(dataSignatures), communication.ErrorMessage);
 
             DataSignaturesInfo info = communication.DocumentInfoGet(dataSignatures);
@@ -49,7 +36,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         public void VerifySignatureRefusesATamperedDocument()
         {
             var communication = new Communication();
-            string envelope = CallerSigner.SignedEnvelope(Ziadost);
+            string envelope = CallerSigner.Sign(Ziadost, "urn:ekr:test:ziadost");
             Assert.True(communication.VerifySignature(envelope), communication.ErrorMessage);
 
             Assert.False(communication.VerifySignature(envelope.Replace("Dobrý deň", "Dobrú noc")));
