@@ -19,7 +19,7 @@ namespace EkrServer
     {
         /// <summary>
         /// Zoznam: TResult { Code, Description, RegistrationList/ConsignmentList: TList { Count, TotalCount, CurrentPage, RecordsPerPage, Detail: TItem[] } }.
-        /// Bez záznamov odpovedá kódom NoEntry (-219).
+        /// Bez záznamov odpovedá kódom NoEntry (-219). Stránky sa číslujú od 1 (poradové číslo stránky, ako ho posiela klient).
         /// </summary>
         internal static TResult List<TResult, TList, TItem>(List<Record> records, Channel channel, object request)
             where TResult : new() where TList : new() where TItem : new()
@@ -32,7 +32,7 @@ namespace EkrServer
                     throw new GatewayException(Gateway.NoEntry, "Nenašli sa žiadne záznamy.");
                 int size = Convert.ToInt32(Contracts.Value(request, "pocetPodaniNaStranku") ?? Contracts.Value(request, "pageSize"));
                 int page = Convert.ToInt32(Contracts.Value(request, "poradoveCisloStranky") ?? Contracts.Value(request, "currentPage"));
-                List<Record> shown = size > 0 ? found.Skip(page * size).Take(size).ToList() : found;
+                List<Record> shown = size > 0 ? found.Skip((page - 1) * size).Take(size).ToList() : found;
                 TList list = Contracts.Make<TList>(new Dictionary<string, object>
                 {
                     { "Count", shown.Count }, { "TotalCount", found.Count }, { "CurrentPage", page }, { "RecordsPerPage", size },

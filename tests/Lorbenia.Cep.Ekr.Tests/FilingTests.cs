@@ -35,7 +35,7 @@ namespace Lorbenia.Cep.Ekr.Tests
             Assert.True(communication.CreateAndSend("OZN_01", subject, 1, Form, 0, "B1", "Prvé"), communication.ErrorMessage);
             Assert.True(communication.CreateAndSend("OZN_01", subject, 1, Form, 0, "B2", "Druhé"), communication.ErrorMessage);
 
-            var list = communication.RegistrationList(subject, 1, 0, null, null, "OZN_01", from, null, null, 1, 1, null);
+            var list = communication.RegistrationList(subject, 1, 0, null, null, "OZN_01", from, null, null, 1, 2, null);
             Assert.Equal(1, list.RegistrationList.Count);
             Assert.Equal(2, list.RegistrationList.TotalCount);
             var detail = communication.RegistrationListDetail(list.RegistrationList, 0);

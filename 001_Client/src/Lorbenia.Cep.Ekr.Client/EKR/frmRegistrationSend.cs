@@ -1094,6 +1094,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
             this.btnSendCancel.TabIndex = 24;
             this.btnSendCancel.Text = "Skončiť";
             this.btnSendCancel.UseVisualStyleBackColor = true;
+            this.btnSendCancel.Click += new System.EventHandler(this.btnCreateAndSendCancel_Click);
             // 
             // btnSend
             // 

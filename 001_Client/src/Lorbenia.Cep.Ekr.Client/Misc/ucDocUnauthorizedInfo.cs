@@ -150,7 +150,7 @@ namespace Lorbenia.Cep.Ekr.Client.Misc
             this.lblUnauthorizedObjectInfoList.Name = "lblUnauthorizedObjectInfoList";
             this.lblUnauthorizedObjectInfoList.Size = new System.Drawing.Size(151, 13);
             this.lblUnauthorizedObjectInfoList.TabIndex = 8;
-            this.lblUnauthorizedObjectInfoList.Text = "Zoznam neoprávnených objektov";
+            this.lblUnauthorizedObjectInfoList.Text = "Neoprávnené objekty";
             // 
             // tcUnauthorizedObjectInfo
             // 
