@@ -58,6 +58,11 @@ namespace Lorbenia.Cep.Ekr.Example
             var receipt = done("RegistrationInfoGet", ekr.RegistrationInfoGet(consignment.XmlData), r => r.ExternalIdentifier + ", typ dokumentu " + r.DocumentInfoList[0].DocumentType);
             done("DocumentUnauthorizedInfoGet", ekr.DocumentUnauthorizedInfoGet(ekr.DocumentInfoListDetail(receipt.DocumentInfoList, 0).Data), r => r.Description + ", objektov " + r.UnauthorizedObjectInfoListCount);
 
+            // odoslané podanie EKR2
+            var ekr2Registrations = done("RegistrationListEkr2", ekr.RegistrationListEkr2(SenderId, SubjectType, RegistryId, business, null, null, null, null, null, 10, 0, null, null), r => r.RegistrationList.TotalCount + " podaní");
+            var ekr2Item = done("RegistrationListDetailEkr2", ekr.RegistrationListDetailEkr2(ekr2Registrations.RegistrationList, 0), r => r.RegistrationIdentifier + " " + r.RegistrationTypeName);
+            done("RegistrationGetEkr2", ekr.RegistrationGetEkr2(ekr2Item.RegistrationIdentifier), r => r.RegistrationExternalCode + ", " + r.XmlData.Length + " znakov XML");
+
             // odoslané podanie ECommerce: kontajner správy s podpísaným kontajnerom ASiC-E
             var eCommerceRegistrations = done("RegistrationListECommerce", ekr.RegistrationListECommerce(SenderId, SubjectType, RegistryId, business, null, null, null, null, null, 10, 0, null, null), r => r.RegistrationList.TotalCount + " podaní");
             var eCommerceItem = done("RegistrationListDetailECommerce", ekr.RegistrationListDetailECommerce(eCommerceRegistrations.RegistrationList, 0), r => r.RegistrationIdentifier + " " + r.RegistrationTypeName);

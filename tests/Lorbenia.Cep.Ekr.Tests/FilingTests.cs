@@ -79,7 +79,6 @@ namespace Lorbenia.Cep.Ekr.Tests
             Assert.Equal("B1", communication.ConsignmentWithAttachmentsGet(detail.ConsignmentIdentifier).BusinessIdentifier);
         }
 
-        // The library's EKR2 list item and detail types carry no members, so only the counts and the items can be seen.
         [Fact]
         public void SentEkr2FilingAndItsConsignmentAreListed()
         {
@@ -87,10 +86,12 @@ namespace Lorbenia.Cep.Ekr.Tests
 
             var registrations = communication.RegistrationListEkr2(subject, 1, 0, null, null, null, null, null, null, 10, 0, null, null);
             Assert.Equal(1, registrations.RegistrationList.TotalCount);
-            Assert.NotNull(communication.RegistrationListDetailEkr2(registrations.RegistrationList, 0));
+            var registration = communication.RegistrationListDetailEkr2(registrations.RegistrationList, 0);
+            Assert.Equal("B1", communication.RegistrationGetEkr2(registration.RegistrationIdentifier).BusinessIdentifier);
             var consignments = communication.ConsignmentListEkr2(subject, 1, 0, null, null, null, null, null, null, null, null, 10, 0);
             Assert.Equal(1, consignments.ConsignmentList.TotalCount);
-            Assert.NotNull(communication.ConsignmentListDetailEkr2(consignments.ConsignmentList, 0));
+            var consignment = communication.ConsignmentListDetailEkr2(consignments.ConsignmentList, 0);
+            Assert.Equal("B1", communication.ConsignmentGetEkr2(consignment.ConsignmentIdentifier).BusinessIdentifier);
         }
 
         [Fact]

@@ -12,7 +12,57 @@ namespace Lorbenia.Cep.Ekr.Interface.Ekr2HistComService
     [DebuggerStepThrough]
     [DesignerCategory("code")]
     [XmlType(Namespace = "http://www.lorbenia.sk/CEPEKRe")]
-    public class DetailPodanieExternySystem
+    public class DetailPodanieExternySystem : DetailPodanieBase
     {
+        private string subjectTypeField;
+
+        private string subjectIDField;
+
+        private string podatelnaIDField;
+
+        /// <remarks/>
+        [XmlElement(Order = 0)]
+        public string SubjectType
+        {
+            get
+            {
+                return subjectTypeField;
+            }
+            set
+            {
+                subjectTypeField = value;
+                RaisePropertyChanged("SubjectType");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 1)]
+        public string SubjectID
+        {
+            get
+            {
+                return subjectIDField;
+            }
+            set
+            {
+                subjectIDField = value;
+                RaisePropertyChanged("SubjectID");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 2)]
+        public string PodatelnaID
+        {
+            get
+            {
+                return podatelnaIDField;
+            }
+            set
+            {
+                podatelnaIDField = value;
+                RaisePropertyChanged("PodatelnaID");
+            }
+        }
     }
 }

@@ -12,7 +12,74 @@ namespace Lorbenia.Cep.Ekr.Interface.Ekr2HistComService
     [DebuggerStepThrough]
     [DesignerCategory("code")]
     [XmlType(Namespace = "http://www.lorbenia.sk/CEPEKRe")]
-    public class PodanieExternySystem
+    public class PodanieExternySystem : PodanieListItem
     {
+        private string registrationStateField;
+
+        private string registrationIdentifierField;
+
+        private string subjectTypeField;
+
+        private string subjectIDField;
+
+        /// <remarks/>
+        [XmlElement(Order = 0)]
+        public string RegistrationState
+        {
+            get
+            {
+                return registrationStateField;
+            }
+            set
+            {
+                registrationStateField = value;
+                RaisePropertyChanged("RegistrationState");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 1)]
+        public string RegistrationIdentifier
+        {
+            get
+            {
+                return registrationIdentifierField;
+            }
+            set
+            {
+                registrationIdentifierField = value;
+                RaisePropertyChanged("RegistrationIdentifier");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 2)]
+        public string SubjectType
+        {
+            get
+            {
+                return subjectTypeField;
+            }
+            set
+            {
+                subjectTypeField = value;
+                RaisePropertyChanged("SubjectType");
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement(Order = 3)]
+        public string SubjectID
+        {
+            get
+            {
+                return subjectIDField;
+            }
+            set
+            {
+                subjectIDField = value;
+                RaisePropertyChanged("SubjectID");
+            }
+        }
     }
 }
