@@ -4,6 +4,7 @@ using System.Configuration;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Xml;
 using I = Lorbenia.Cep.Ekr.Interface;
@@ -45,8 +46,36 @@ namespace EkrServer
             ServiceHost host = new ServiceHost(service);
             // Mono posiela dôvod FaultException (napr. kód -1000) volajúcemu, len ak služba posiela podrobnosti chýb
             host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
-            host.AddServiceEndpoint(contract, binding, address);
+            host.AddServiceEndpoint(contract, binding, address).Behaviors.Add(new CloseConnection());
             host.Open();
         }
+    }
+
+    /// <summary>
+    /// Každá odpoveď zatvára spojenie (Connection: close): na spojení keep-alive Mono HttpListener občas stratí odpoveď
+    /// na ďalšiu požiadavku a volajúci čaká do vypršania času.
+    /// </summary>
+    internal class CloseConnection : IEndpointBehavior, IDispatchMessageInspector
+    {
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+        {
+            endpointDispatcher.DispatchRuntime.MessageInspectors.Add(this);
+        }
+
+        public void BeforeSendReply(ref Message reply, object correlationState)
+        {
+            object property;
+            if (!reply.Properties.TryGetValue(HttpResponseMessageProperty.Name, out property))
+                reply.Properties[HttpResponseMessageProperty.Name] = property = new HttpResponseMessageProperty();
+            ((HttpResponseMessageProperty)property).Headers["Connection"] = "close";
+        }
+
+        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext instanceContext) { return null; }
+
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { }
+
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 }
