@@ -73,7 +73,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Utils
         /// </summary>
         protected void ConfigLoad()
         {
-            configParameters = readConfigParameters(openConfiguration(MainConfigPath));
+            configParameters = readConfigParameters(OpenConfiguration(MainConfigPath));
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Utils
         {
             try
             {
-                Configuration configuration = openConfiguration(path);
+                Configuration configuration = OpenConfiguration(path);
                 readConfigParameters(configuration);
                 return configuration;
             }
@@ -95,7 +95,10 @@ namespace Lorbenia.Cep.Ekr.Interface.Utils
             }
         }
 
-        private static Configuration openConfiguration(string path)
+        /// <summary>
+        /// Otvori konfiguracny subor na ceste path
+        /// </summary>
+        internal static Configuration OpenConfiguration(string path)
         {
             ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
             fileMap.ExeConfigFilename = path;

@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
@@ -32,10 +31,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Utils
             if (configurationPath == null)
                 return serviceEndpoint; // Mono: volane uz z konstruktora ChannelFactory, este pred nastavenim cesty
 
-            ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap();
-            fileMap.ExeConfigFilename = configurationPath;
-            Configuration configuration = ConfigurationManager.OpenMappedExeConfiguration(fileMap, ConfigurationUserLevel.None);
-            ServiceModelSectionGroup serviceModel = ServiceModelSectionGroup.GetSectionGroup(configuration);
+            ServiceModelSectionGroup serviceModel = ServiceModelSectionGroup.GetSectionGroup(BaseClass.OpenConfiguration(configurationPath));
 
             foreach (ChannelEndpointElement endpoint in serviceModel.Client.Endpoints)
             {
