@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using Lorbenia.Cep.Ekr.Interface.Admin;
 using Lorbenia.Cep.Ekr.Interface.Communication;
 using Lorbenia.Cep.Ekr.Interface.OutputClass;
@@ -13,10 +12,7 @@ namespace Lorbenia.Cep.Ekr.Tests
     [Collection("EkrServer")]
     public class FilingTests
     {
-        private const string Form = "<Oznamenie xmlns=\"http://forms.example/Formulare/Oznamenie_v01\"><Predmet>Skúška</Predmet><Text>Text oznámenia</Text></Oznamenie>";
-        private const string Recipient = "ico://sk/00000001";
-        private static readonly string pdf = Convert.ToBase64String(Encoding.ASCII.GetBytes("%PDF-1.4 priloha"));
-        private static readonly Attachment[] attachments = { new Attachment { ID = "Priloha1", AttachmentInBase64 = pdf, TypeCode = "PDF", TypeName = "Príloha", ItemNumber = 1 } };
+        private static readonly Attachment[] attachments = { new Attachment { ID = "Priloha1", AttachmentInBase64 = ServerFixture.Pdf, TypeCode = "PDF", TypeName = "Príloha", ItemNumber = 1 } };
         private readonly Communication communication = new Communication();
         private readonly string subject = Guid.NewGuid().ToString("N");
 
@@ -32,8 +28,8 @@ namespace Lorbenia.Cep.Ekr.Tests
         public void SentEkrFilingsAreListedByFiltersAndPages()
         {
             string from = DateTime.Now.AddMinutes(-1).ToString("yyyy-MM-dd HH:mm:ss");
-            Assert.True(communication.CreateAndSend("OZN_01", subject, 1, Form, 0, "B1", "Prvé"), communication.ErrorMessage);
-            Assert.True(communication.CreateAndSend("OZN_01", subject, 1, Form, 0, "B2", "Druhé"), communication.ErrorMessage);
+            Assert.True(communication.CreateAndSend("OZN_01", subject, 1, ServerFixture.Form, 0, "B1", "Prvé"), communication.ErrorMessage);
+            Assert.True(communication.CreateAndSend("OZN_01", subject, 1, ServerFixture.Form, 0, "B2", "Druhé"), communication.ErrorMessage);
 
             var list = communication.RegistrationList(subject, 1, 0, null, null, "OZN_01", from, null, null, 1, 2, null);
             Assert.Equal(1, list.RegistrationList.Count);
@@ -47,7 +43,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void EkrConsignmentIsTheGatewaysReceiptAndGetsRead()
         {
-            Assert.True(communication.CreateAndSend("OZN_01", subject, 1, Form, 0, "B1", "Oznámenie"), communication.ErrorMessage);
+            Assert.True(communication.CreateAndSend("OZN_01", subject, 1, ServerFixture.Form, 0, "B1", "Oznámenie"), communication.ErrorMessage);
 
             var list = communication.ConsignmentList(subject, 1, 0, null, null, "false", null, null, null, null, 10, 0);
             var detail = communication.ConsignmentListDetail(list.ConsignmentList, 0);
@@ -70,7 +66,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void EkrConsignmentOfAFilingWithAddedAttachments()
         {
-            Assert.True(communication.AddAttachment("Priloha1", pdf, "PDF", "Príloha", 1));
+            Assert.True(communication.AddAttachment("Priloha1", ServerFixture.Pdf, "PDF", "Príloha", 1));
             Assert.True(communication.CreateAndSendWithAddedAttachments("PRIL_01", subject, 1, 0, "MRN1", "LRN1", "MSG1", "B1", "Prílohy"), communication.ErrorMessage);
 
             var list = communication.ConsignmentWithAttachmentsList(subject, 1, 0, null, null, null, null, null, null, null, 10, 0);
@@ -82,7 +78,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void SentEkr2FilingAndItsConsignmentAreListed()
         {
-            Assert.True(communication.CreateAndSendEkr2("OZN2_01", 1, Form, 0, null, "B1", null, subject, Recipient, null), communication.ErrorMessage);
+            Assert.True(communication.CreateAndSendEkr2("OZN2_01", 1, ServerFixture.Form, 0, null, "B1", null, subject, ServerFixture.Recipient, null), communication.ErrorMessage);
 
             var registrations = communication.RegistrationListEkr2(subject, 1, 0, null, null, null, null, null, null, 10, 0, null, null);
             Assert.Equal(1, registrations.RegistrationList.TotalCount);
@@ -97,7 +93,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void SentEkr2FilingWithAttachmentsIsListedAndRead()
         {
-            Assert.True(communication.CreateAndSendWithAttachmentsEkr2("PRIL2_01", 1, 0, null, "B1", null, subject, Recipient, null, attachments, "MRN1", "LRN1", "MSG1"), communication.ErrorMessage);
+            Assert.True(communication.CreateAndSendWithAttachmentsEkr2("PRIL2_01", 1, 0, null, "B1", null, subject, ServerFixture.Recipient, null, attachments, "MRN1", "LRN1", "MSG1"), communication.ErrorMessage);
 
             var list = communication.RegistrationWithAttachmentsListEkr2(subject, 1, 0, null, null, null, null, null, null, 10, 0, null, null);
             var detail = communication.RegistrationWithAttachmentsListDetailEkr2(list.RegistrationList, 0);
@@ -107,8 +103,8 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void Ekr2ConsignmentOfAFilingWithAddedAttachments()
         {
-            Assert.True(communication.AddAttachmentEkr2("Priloha1", pdf, "PDF", "Príloha", 1));
-            Assert.True(communication.CreateAndSendWithAddedAttachmentsEkr2("PRIL2_01", 1, 0, null, "B1", null, subject, Recipient, null, "MRN1", "LRN1", "MSG1"), communication.ErrorMessage);
+            Assert.True(communication.AddAttachmentEkr2("Priloha1", ServerFixture.Pdf, "PDF", "Príloha", 1));
+            Assert.True(communication.CreateAndSendWithAddedAttachmentsEkr2("PRIL2_01", 1, 0, null, "B1", null, subject, ServerFixture.Recipient, null, "MRN1", "LRN1", "MSG1"), communication.ErrorMessage);
 
             var list = communication.ConsignmentWithAttachmentsListEkr2(subject, 1, 0, null, null, null, null, null, null, null, null, 10, 0);
             var detail = communication.ConsignmentWithAttachmentsListDetailEkr2(list.ConsignmentList, 0);
@@ -118,7 +114,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void SentECommerceFilingIsListedAndRead()
         {
-            Assert.True(communication.CreateAndSendECommerce("ECOM_01", 1, Form, 0, null, "B1", null, subject, Recipient, null), communication.ErrorMessage);
+            Assert.True(communication.CreateAndSendECommerce("ECOM_01", 1, ServerFixture.Form, 0, null, "B1", null, subject, ServerFixture.Recipient, null), communication.ErrorMessage);
 
             var list = communication.RegistrationListECommerce(subject, 1, 0, null, null, null, null, null, null, 10, 0, null, null);
             var detail = communication.RegistrationListDetailECommerce(list.RegistrationList, 0);
@@ -128,7 +124,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void ECommerceConsignmentIsTheGatewaysReceipt()
         {
-            Assert.True(communication.CreateAndSendECommerce("ECOM_01", 1, Form, 0, null, "B1", null, subject, Recipient, null), communication.ErrorMessage);
+            Assert.True(communication.CreateAndSendECommerce("ECOM_01", 1, ServerFixture.Form, 0, null, "B1", null, subject, ServerFixture.Recipient, null), communication.ErrorMessage);
 
             var list = communication.ConsignmentListECommerce(subject, 1, 0, null, null, null, null, null, null, null, null, 10, 0);
             var detail = communication.ConsignmentListDetailECommerce(list.ConsignmentList, 0);
@@ -139,7 +135,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void SendRegistrationRejectsAnUnsignedDocument()
         {
-            Assert.False(communication.SendRegistration(subject, 1, Form, "OZN_01", 0, null, "Oznámenie"));
+            Assert.False(communication.SendRegistration(subject, 1, ServerFixture.Form, "OZN_01", 0, null, "Oznámenie"));
             Assert.StartsWith("(-201)", communication.ErrorMessage);
         }
 

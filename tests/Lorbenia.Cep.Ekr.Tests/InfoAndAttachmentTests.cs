@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using System.Xml.Linq;
 using Lorbenia.Cep.Ekr.Interface.Admin;
 using Lorbenia.Cep.Ekr.Interface.Communication;
@@ -14,9 +13,6 @@ namespace Lorbenia.Cep.Ekr.Tests
     [Collection("EkrServer")]
     public class InfoAndAttachmentTests
     {
-        private const string Form = "<Oznamenie xmlns=\"http://forms.example/Formulare/Oznamenie_v01\"><Predmet>Skúška</Predmet><Text>Text oznámenia</Text></Oznamenie>";
-        private const string Recipient = "ico://sk/00000001";
-        private static readonly string pdf = Convert.ToBase64String(Encoding.ASCII.GetBytes("%PDF-1.4 priloha"));
         private readonly Communication communication = new Communication();
         private readonly string subject = Guid.NewGuid().ToString("N");
 
@@ -28,7 +24,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void ByTypeGettersAnswerTheInfoXml()
         {
-            string dataSignatures = communication.CreateAndAddDataSignature(CallerSigner.Sign(Form), "urn:ekr:test:obalka", "OBALKA1", "Obálka");
+            string dataSignatures = communication.CreateAndAddDataSignature(CallerSigner.Sign(ServerFixture.Form), "urn:ekr:test:obalka", "OBALKA1", "Obálka");
             string registration = communication.CreateRegistration("urn:ekr:test:podanie", "PODANIE1", "Podanie", "BI-1");
 
             Assert.Equal("urn:ekr:test:obalka", (string)XElement.Parse(communication.DocumentInfoGetByType(dataSignatures, 0)).Element("Uri"));
@@ -39,7 +35,7 @@ namespace Lorbenia.Cep.Ekr.Tests
         public void GatewaysReceiptReadsAsAnUnauthorizedDocument()
         {
             Assert.True(new Admin().DialsGet());
-            Assert.True(communication.CreateAndSend("OZN_01", subject, 1, Form, 0, "B1", "Oznámenie"), communication.ErrorMessage);
+            Assert.True(communication.CreateAndSend("OZN_01", subject, 1, ServerFixture.Form, 0, "B1", "Oznámenie"), communication.ErrorMessage);
             var list = communication.ConsignmentList(subject, 1, 0, null, null, null, null, null, null, null, 10, 0);
             string receipt = communication.ConsignmentGet(communication.ConsignmentListDetail(list.ConsignmentList, 0).ConsignmentIdentifier).XmlData;
             string document = communication.RegistrationInfoGet(receipt).DocumentInfoList[0].Data;
@@ -53,19 +49,19 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void AsicInfoGetReadsTheSignedFiles()
         {
-            var info = communication.AsicInfoGet(CallerAsicSigner.Sign(pdf), "Príloha PDF");
+            var info = communication.AsicInfoGet(CallerAsicSigner.Sign(ServerFixture.Pdf), "Príloha PDF");
             Assert.Equal("ASiC-E", info.Typ);
             var signedObject = info.SignatureInfoAsic[0].SignedObjectInfoList[0];
             Assert.Equal("Priloha1.pdf", signedObject.ObjectPathName);
             Assert.Equal("Príloha PDF", signedObject.Description);
-            Assert.Equal(pdf, signedObject.DataB64);
+            Assert.Equal(ServerFixture.Pdf, signedObject.DataB64);
         }
 
         [Fact]
         public void SignedAttachmentGoesIntoTheEkr2MessageContainerAndIsSent()
         {
-            string asic = CallerAsicSigner.Sign(pdf);
-            Assert.NotEqual("", communication.CreateRegistrationEkr2(subject, Recipient, "PRIL2_01", "Prílohy", "B1", null, "Priloha1", "Príloha", "FORM", "application/vnd.etsi.asic-e+zip", asic));
+            string asic = CallerAsicSigner.Sign(ServerFixture.Pdf);
+            Assert.NotEqual("", communication.CreateRegistrationEkr2(subject, ServerFixture.Recipient, "PRIL2_01", "Prílohy", "B1", null, "Priloha1", "Príloha", "FORM", "application/vnd.etsi.asic-e+zip", asic));
             string container = communication.AddSignedAttachmentEkr2(asic);
 
             var info = communication.MessageContainerInfoGet(container);
@@ -79,14 +75,14 @@ namespace Lorbenia.Cep.Ekr.Tests
         [Fact]
         public void ClearAttachmentsDropsTheAddedAttachments()
         {
-            Assert.True(communication.AddAttachment("Priloha1", pdf, "PDF", "Príloha", 1));
-            Assert.True(communication.AddAttachmentEkr2("Priloha1", pdf, "PDF", "Príloha", 1));
+            Assert.True(communication.AddAttachment("Priloha1", ServerFixture.Pdf, "PDF", "Príloha", 1));
+            Assert.True(communication.AddAttachmentEkr2("Priloha1", ServerFixture.Pdf, "PDF", "Príloha", 1));
             Assert.True(communication.ClearAttachments());
             Assert.True(communication.ClearAttachmentsEkr2());
 
             Assert.False(communication.CreateAndSendWithAddedAttachments("PRIL_01", subject, 1, 0, "MRN1", "LRN1", "MSG1", "B1", "Prílohy"));
             Assert.StartsWith("Zoznam", communication.ErrorMessage);
-            Assert.False(communication.CreateAndSendWithAddedAttachmentsEkr2("PRIL2_01", 1, 0, null, "B1", null, subject, Recipient, null, "MRN1", "LRN1", "MSG1"));
+            Assert.False(communication.CreateAndSendWithAddedAttachmentsEkr2("PRIL2_01", 1, 0, null, "B1", null, subject, ServerFixture.Recipient, null, "MRN1", "LRN1", "MSG1"));
             Assert.StartsWith("Zoznam", communication.ErrorMessage);
         }
     }

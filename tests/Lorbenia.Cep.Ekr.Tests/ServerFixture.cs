@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
@@ -17,6 +18,10 @@ namespace Lorbenia.Cep.Ekr.Tests
     public class ServerFixture : IDisposable
     {
         public const string User = "ekr.tester", Password = "Heslo.123";
+        /// <summary>A filing of the stand-in's type OZN_01, its EKR2/ECommerce recipient and a PDF attachment (base64).</summary>
+        public const string Form = "<Oznamenie xmlns=\"http://forms.example/Formulare/Oznamenie_v01\"><Predmet>Skúška</Predmet><Text>Text oznámenia</Text></Oznamenie>";
+        public const string Recipient = "ico://sk/00000001";
+        public static readonly string Pdf = Convert.ToBase64String(Encoding.ASCII.GetBytes("%PDF-1.4 priloha"));
         public readonly string ServerDir, Address;
         private readonly Process server;
 
