@@ -30,6 +30,12 @@ namespace Lorbenia.Cep.Ekr.Tests
                 Assert.False(admin.ConfigImport(bad));
                 Assert.Equal("Konfiguračný súbor nemá správny formát.", admin.ErrorMessage);
 
+                string saved = admin.ConfigExport();
+                File.Delete(bad);
+                Assert.False(admin.ConfigImport(bad));
+                Assert.Equal("Konfiguračný súbor nemá správny formát.", admin.ErrorMessage);
+                Assert.Equal(saved, admin.ConfigExport());
+
                 File.WriteAllText(good, original);
                 Assert.True(admin.ConfigImport(good), admin.ErrorMessage);
                 Assert.Equal(original, admin.ConfigExport());

@@ -71,7 +71,7 @@ namespace Lorbenia.Cep.Ekr.Client
         private void tsmiOdoslanePodania_Click(object sender, EventArgs e)
         {
             if (!isOpenedDetail<frmRegistrationList>(frmRegistrationList.GetText(null)))
-                showChild(new frmRegistrationList());
+                showChild(new frmRegistrationList { Text = frmRegistrationList.GetText(null) });
         }
 
         private void tsmiPrijateZasielky_Click(object sender, EventArgs e)

@@ -83,6 +83,8 @@ namespace Lorbenia.Cep.Ekr.Interface.Utils
         /// <returns>Konfiguracia, alebo null ak subor nie je platna konfiguracia</returns>
         protected Configuration ConfigImportTester(string path)
         {
+            if (!File.Exists(path))
+                return null;
             try
             {
                 Configuration configuration = OpenConfiguration(path);
