@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Configuration.Install;
 using System.IO;
+using System.Linq;
 using Lorbenia.Cep.Ekr.Interface.Setup.Installer.Class;
 using Xunit;
 
@@ -25,11 +26,22 @@ namespace Lorbenia.Cep.Ekr.Tests
             Directory.Delete(targetDir, true);
         }
 
-        // The Windows installer host passes /DP_TargetDir=; Mono's installutil does not, so the test does it.
-        [Fact]
-        public void InstallSavesTargetDirAndCommitStopsAtTheAccessControlOfThisPlatform()
+        // Mono's Installer.Uninstall does not call OnBeforeUninstall, as the Windows one does.
+        private class UninstallingInstaller : InstallerClass
         {
-            var installer = new InstallerClass { Context = new InstallContext() };
+            public override void Uninstall(IDictionary savedState)
+            {
+                OnBeforeUninstall(savedState);
+                base.Uninstall(savedState);
+            }
+        }
+
+        // The Windows installer host passes /DP_TargetDir= and uninstalls with the state Install saved;
+        // Mono's installutil passes no /DP_TargetDir=, so the test does the host's part.
+        [Fact]
+        public void InstallSavesTargetDirCommitStopsAtTheAccessControlOfThisPlatformUninstallCleansUp()
+        {
+            var installer = new UninstallingInstaller { Context = new InstallContext() };
             installer.Context.Parameters["DP_TargetDir"] = targetDir;
             var state = new Hashtable();
 
@@ -39,6 +51,10 @@ namespace Lorbenia.Cep.Ekr.Tests
             var error = Assert.Throws<InstallException>(() => installer.Commit(state));
             Assert.Contains("PlatformNotSupportedException", error.Message);
             Assert.False(Directory.Exists(Path.Combine(targetDir, "Log")));
+
+            Directory.CreateDirectory(Path.Combine(targetDir, "Log"));
+            installer.Uninstall(state);
+            Assert.Equal(new[] { "app.config" }, Directory.GetFileSystemEntries(targetDir).Select(Path.GetFileName));
         }
     }
 }
