@@ -1,4 +1,5 @@
 // Stand-in for the EKR gateway's web services, written for this project's runs and tests.
+using System;
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -25,16 +26,22 @@ namespace EkrServer
         }
 
         /// <summary>
-        /// Nový objekt typu T s vlastnosťami nastavenými z hodnôt podľa mena (hodnoty, pre ktoré typ vlastnosť nemá, sa vynechajú).
+        /// Nový objekt typu T s vlastnosťami nastavenými z hodnôt podľa mena (hodnoty, pre ktoré typ vlastnosť nemá, sa vynechajú);
+        /// hodnota Dictionary sa stane objektom typu vlastnosti.
         /// </summary>
         internal static T Make<T>(Dictionary<string, object> values) where T : new()
         {
-            T result = new T();
-            foreach (PropertyInfo property in typeof(T).GetProperties())
+            return (T)make(typeof(T), values);
+        }
+
+        private static object make(Type type, Dictionary<string, object> values)
+        {
+            object result = Activator.CreateInstance(type);
+            foreach (PropertyInfo property in type.GetProperties())
             {
                 object value;
                 if (property.CanWrite && values.TryGetValue(property.Name, out value))
-                    property.SetValue(result, value);
+                    property.SetValue(result, value is Dictionary<string, object> ? make(property.PropertyType, (Dictionary<string, object>)value) : value);
             }
             return result;
         }
@@ -48,12 +55,10 @@ namespace EkrServer
         }
 
         /// <summary>
-        /// Chyba v tvare výsledku T (Code, Description); ak T pole pre kód nemá, chyba služby (fault).
+        /// Chyba v tvare výsledku T (Code, Description).
         /// </summary>
         internal static T Error<T>(GatewayException error) where T : new()
         {
-            if (typeof(T).GetProperty("Code") == null)
-                throw error.ToFault();
             return Result<T>(error.Code, error.Message);
         }
     }

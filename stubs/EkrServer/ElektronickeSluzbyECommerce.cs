@@ -6,69 +6,19 @@ using Lorbenia.Cep.Ekr.Interface.ECommerceElektronickeSluzbyService;
 namespace EkrServer
 {
     /// <summary>
-    /// Elektronické služby ECommerce: prihlásenie menom a heslom a certifikátom (výzva), odhlásenie, číselníky EKR a ECommerce.
+    /// Elektronické služby ECommerce: prihlásenie menom a heslom a certifikátom (výzva), odhlásenie, číselníky ECommerce.
     /// Ostatné operácie kontraktu knižnica nevolá: odpovedajú NotSupportedException.
     /// </summary>
     internal class ElektronickeSluzbyECommerce : IElektronickeSluzby
     {
         private const string realm = Gateway.ECommerce;
 
-        public PrihlasenieMenomHeslom_Vystup PrihlasenieMenomHeslom(PrihlasenieMenomHeslom_Vstup prihlasenieVstup)
-        {
-            PrihlasenieMenomHeslom_Vystup vystup = new PrihlasenieMenomHeslom_Vystup();
-            vystup.NavratovaHodnota = answer(() => vystup.Pouzivatel = descriptor(Gateway.LoginByPassword(realm, prihlasenieVstup.NazovUctu, prihlasenieVstup.Heslo)));
-            return vystup;
-        }
-
-        public PrihlasenieCertifikatomVyzva_Vystup PrihlasenieCertifikatomVyzva(PrihlasenieCertifikatomVyzva_Vstup prihlasenieVstup)
-        {
-            return new PrihlasenieCertifikatomVyzva_Vystup
-            {
-                PrihlasenieServerObalka = new PrihlasenieCertifikatom_ServerObalka { DokumentNaPodpisanie = Gateway.Challenge(realm, prihlasenieVstup.NazovUctu) }
-            };
-        }
-
-        public PrihlasenieCertifikatom_Vystup PrihlasenieCertifikatom(PrihlasenieCertifikatom_Vstup prihlasenieVstup)
-        {
-            PrihlasenieCertifikatom_Vystup vystup = new PrihlasenieCertifikatom_Vystup();
-            vystup.NavratovaHodnota = answer(() => vystup.Pouzivatel = descriptor(Gateway.LoginBySignature(realm, prihlasenieVstup.PodpisanyDokument,
-                prihlasenieVstup.PrihlasenieCertifikatom_ServerObalka?.DokumentNaPodpisanie)));
-            return vystup;
-        }
-
-        public Odhlasenie_Vystup Odhlasenie(Odhlasenie_Vstup odhlasenieVstup)
-        {
-            return new Odhlasenie_Vystup { NavratovaHodnota = answer(() => Gateway.Logout(realm, odhlasenieVstup.Pouzivatel?.TokenId, odhlasenieVstup.Pouzivatel?.TokenCheck)) };
-        }
-
-        public string PoskytnutieCiselnikovPreIntegraciuDeklarantov(string digestValue)
-        {
-            return Gateway.Dials(realm, "Dials.xml", digestValue);
-        }
-
-        public string PoskytnutieCiselnikovPreIntegraciuDeklarantovEkr2(string digestValue)
-        {
-            return Gateway.Dials(realm, "DialsECommerce.xml", digestValue);
-        }
-
-        private static TokenDescriptor descriptor(string[] token)
-        {
-            return new TokenDescriptor { TokenId = token[0], TokenCheck = token[1] };
-        }
-
-        private static NavratovaHodnota answer(Action action)
-        {
-            try
-            {
-                action();
-                return new NavratovaHodnota { Kod = "0", Popis = "OK" };
-            }
-            catch (GatewayException e)
-            {
-                return new NavratovaHodnota { Kod = e.Code.ToString(), Popis = e.Message };
-            }
-        }
-
+        public PrihlasenieMenomHeslom_Vystup PrihlasenieMenomHeslom(PrihlasenieMenomHeslom_Vstup prihlasenieVstup) => ElektronickeSluzby.LoginByPassword<PrihlasenieMenomHeslom_Vystup>(realm, prihlasenieVstup);
+        public PrihlasenieCertifikatomVyzva_Vystup PrihlasenieCertifikatomVyzva(PrihlasenieCertifikatomVyzva_Vstup prihlasenieVstup) => ElektronickeSluzby.Challenge<PrihlasenieCertifikatomVyzva_Vystup>(realm, prihlasenieVstup);
+        public PrihlasenieCertifikatom_Vystup PrihlasenieCertifikatom(PrihlasenieCertifikatom_Vstup prihlasenieVstup) => ElektronickeSluzby.LoginBySignature<PrihlasenieCertifikatom_Vystup>(realm, prihlasenieVstup);
+        public Odhlasenie_Vystup Odhlasenie(Odhlasenie_Vstup odhlasenieVstup) => ElektronickeSluzby.Logout<Odhlasenie_Vystup>(realm, odhlasenieVstup);
+        public string PoskytnutieCiselnikovPreIntegraciuDeklarantovEkr2(string digestValue) => Gateway.Dials(realm, "DialsECommerce.xml", digestValue);
+        public string PoskytnutieCiselnikovPreIntegraciuDeklarantov(string digestValue) => throw new NotSupportedException();
         public LicencneOpatrenie_Vystup NacitatPodmienkyRealizacieZOT(LicencneOpatrenie_Vstup licencneOpatrenieVstup) => throw new NotSupportedException();
         public Task<LicencneOpatrenie_Vystup> NacitatPodmienkyRealizacieZOTAsync(LicencneOpatrenie_Vstup licencneOpatrenieVstup) => throw new NotSupportedException();
         public PlneniePodmienokPreRealizaciuZot_Vystup NacitatPlneniePodmienokRealizacieZOT(PlneniePodmienokPreRealizaciuZot_Vstup licencneOpatrenieVstup) => throw new NotSupportedException();
@@ -105,10 +55,10 @@ namespace EkrServer
         public Task<PoskytnutieVydanychLicenciiISSubjektuStart_Vystup> InformacieOVydanychLicenciachISSubjektuStartAsync(PoskytnutieVydanychLicenciiISSubjektuStart_Vstup poskytnutieVydanychLicenciiISSubjektuVstup) => throw new NotSupportedException();
         public PoskytnutieVydanychLicenciiISSubjektuContinue_Vystup InformacieOVydanychLicenciachISSubjektuContinue(PoskytnutieVydanychLicenciiISSubjektuContinue_Vstup poskytnutieVydanychLicenciiISSubjektuVstup) => throw new NotSupportedException();
         public Task<PoskytnutieVydanychLicenciiISSubjektuContinue_Vystup> InformacieOVydanychLicenciachISSubjektuContinueAsync(PoskytnutieVydanychLicenciiISSubjektuContinue_Vstup poskytnutieVydanychLicenciiISSubjektuVstup) => throw new NotSupportedException();
-        public Task<Odhlasenie_Vystup> OdhlasenieAsync(Odhlasenie_Vstup odhlasenieVstup) => Task.FromResult(Odhlasenie(odhlasenieVstup));
-        public Task<PrihlasenieMenomHeslom_Vystup> PrihlasenieMenomHeslomAsync(PrihlasenieMenomHeslom_Vstup prihlasenieVstup) => Task.FromResult(PrihlasenieMenomHeslom(prihlasenieVstup));
-        public Task<PrihlasenieCertifikatomVyzva_Vystup> PrihlasenieCertifikatomVyzvaAsync(PrihlasenieCertifikatomVyzva_Vstup prihlasenieVstup) => Task.FromResult(PrihlasenieCertifikatomVyzva(prihlasenieVstup));
-        public Task<PrihlasenieCertifikatom_Vystup> PrihlasenieCertifikatomAsync(PrihlasenieCertifikatom_Vstup prihlasenieVstup) => Task.FromResult(PrihlasenieCertifikatom(prihlasenieVstup));
+        public Task<Odhlasenie_Vystup> OdhlasenieAsync(Odhlasenie_Vstup odhlasenieVstup) => throw new NotSupportedException();
+        public Task<PrihlasenieMenomHeslom_Vystup> PrihlasenieMenomHeslomAsync(PrihlasenieMenomHeslom_Vstup prihlasenieVstup) => throw new NotSupportedException();
+        public Task<PrihlasenieCertifikatomVyzva_Vystup> PrihlasenieCertifikatomVyzvaAsync(PrihlasenieCertifikatomVyzva_Vstup prihlasenieVstup) => throw new NotSupportedException();
+        public Task<PrihlasenieCertifikatom_Vystup> PrihlasenieCertifikatomAsync(PrihlasenieCertifikatom_Vstup prihlasenieVstup) => throw new NotSupportedException();
         public PoskytnutieTypovReportovISSubjektu_Vystup PoskytnutieTypovReportovISSubjektu() => throw new NotSupportedException();
         public Task<PoskytnutieTypovReportovISSubjektu_Vystup> PoskytnutieTypovReportovISSubjektuAsync() => throw new NotSupportedException();
         public PoskytnutieTypovReportovISVS_Vystup PoskytnutieTypovReportovISVS() => throw new NotSupportedException();
@@ -133,8 +83,8 @@ namespace EkrServer
         public Task<ZiskanieInformaciiOPlatbachZPlatobnehoModuluUpvsISVS_Vystup> ZiskanieInformaciiOPlatbachZPlatobnehoModuluUpvsISVSAsync(ZiskanieInformaciiOPlatbachZPlatobnehoModuluUpvsISVS_Vstup ziskanieInformaciiOPlatbachZPlatobnehoModuluUpvsISVSVstup) => throw new NotSupportedException();
         public VytvoreniePokynuNaUhraduPreZiskanieLicencieZotISVS_Vystup VytvoreniePokynuNaUhraduPreZiskanieLicencieZotISVS(VytvoreniePokynuNaUhraduPreZiskanieLicencieZotISVS_Vstup vytvoreniePokynuNaUhraduPreZiskanieLicencieZotISVSVstup) => throw new NotSupportedException();
         public Task<VytvoreniePokynuNaUhraduPreZiskanieLicencieZotISVS_Vystup> VytvoreniePokynuNaUhraduPreZiskanieLicencieZotISVSAsync(VytvoreniePokynuNaUhraduPreZiskanieLicencieZotISVS_Vstup vytvoreniePokynuNaUhraduPreZiskanieLicencieZotISVSVstup) => throw new NotSupportedException();
-        public Task<string> PoskytnutieCiselnikovPreIntegraciuDeklarantovAsync(string digestValue) => Task.FromResult(PoskytnutieCiselnikovPreIntegraciuDeklarantov(digestValue));
-        public Task<string> PoskytnutieCiselnikovPreIntegraciuDeklarantovEkr2Async(string digestValue) => Task.FromResult(PoskytnutieCiselnikovPreIntegraciuDeklarantovEkr2(digestValue));
+        public Task<string> PoskytnutieCiselnikovPreIntegraciuDeklarantovAsync(string digestValue) => throw new NotSupportedException();
+        public Task<string> PoskytnutieCiselnikovPreIntegraciuDeklarantovEkr2Async(string digestValue) => throw new NotSupportedException();
         public PoskytnutiePpaReportu_Vystup PoskytnutiePpaReportu() => throw new NotSupportedException();
         public Task<PoskytnutiePpaReportu_Vystup> PoskytnutiePpaReportuAsync() => throw new NotSupportedException();
         public PotvrdeniePrevzatiaPpaReportu_Vystup PotvrdeniePrevzatiaPpaReportu(PotvrdeniePrevzatiaPpaReportu_Vstup vstup) => throw new NotSupportedException();

@@ -13,67 +13,13 @@ namespace EkrServer
     {
         private const string realm = Gateway.Ekr;
 
-        public PrihlasenieMenomHeslom_Vystup PrihlasenieMenomHeslom(PrihlasenieMenomHeslom_Vstup prihlasenieVstup)
-        {
-            PrihlasenieMenomHeslom_Vystup vystup = new PrihlasenieMenomHeslom_Vystup();
-            vystup.NavratovaHodnota = answer(() => vystup.Pouzivatel = descriptor(Gateway.LoginByPassword(realm, prihlasenieVstup.NazovUctu, prihlasenieVstup.Heslo)));
-            return vystup;
-        }
-
-        public PrihlasenieCertifikatomVyzva_Vystup PrihlasenieCertifikatomVyzva(PrihlasenieCertifikatomVyzva_Vstup prihlasenieVstup)
-        {
-            return new PrihlasenieCertifikatomVyzva_Vystup
-            {
-                PrihlasenieServerObalka = new PrihlasenieCertifikatom_ServerObalka { DokumentNaPodpisanie = Gateway.Challenge(realm, prihlasenieVstup.NazovUctu) }
-            };
-        }
-
-        public PrihlasenieCertifikatom_Vystup PrihlasenieCertifikatom(PrihlasenieCertifikatom_Vstup prihlasenieVstup)
-        {
-            PrihlasenieCertifikatom_Vystup vystup = new PrihlasenieCertifikatom_Vystup();
-            vystup.NavratovaHodnota = answer(() => vystup.Pouzivatel = descriptor(Gateway.LoginBySignature(realm, prihlasenieVstup.PodpisanyDokument,
-                prihlasenieVstup.PrihlasenieCertifikatom_ServerObalka?.DokumentNaPodpisanie)));
-            return vystup;
-        }
-
-        public Odhlasenie_Vystup Odhlasenie(Odhlasenie_Vstup odhlasenieVstup)
-        {
-            return new Odhlasenie_Vystup { NavratovaHodnota = answer(() => Gateway.Logout(realm, odhlasenieVstup.Pouzivatel?.TokenId, odhlasenieVstup.Pouzivatel?.TokenCheck)) };
-        }
-
-        public string PoskytnutieCiselnikovPreIntegraciuDeklarantov(string digestValue)
-        {
-            return Gateway.Dials(realm, "Dials.xml", digestValue);
-        }
-
-        public string PoskytnutieCiselnikovPreIntegraciuDeklarantovEkr2(string digestValue)
-        {
-            return Gateway.Dials(realm, "DialsEkr2.xml", digestValue);
-        }
-
-        public string PoskytnutieCiselnikovPreIntegraciuDeklarantovTUCEP(string digestValue)
-        {
-            return Gateway.Dials(realm, "DialsEkr2.xml", digestValue);
-        }
-
-        private static TokenDescriptor descriptor(string[] token)
-        {
-            return new TokenDescriptor { TokenId = token[0], TokenCheck = token[1] };
-        }
-
-        private static NavratovaHodnota answer(Action action)
-        {
-            try
-            {
-                action();
-                return new NavratovaHodnota { Kod = "0", Popis = "OK" };
-            }
-            catch (GatewayException e)
-            {
-                return new NavratovaHodnota { Kod = e.Code.ToString(), Popis = e.Message };
-            }
-        }
-
+        public PrihlasenieMenomHeslom_Vystup PrihlasenieMenomHeslom(PrihlasenieMenomHeslom_Vstup prihlasenieVstup) => ElektronickeSluzby.LoginByPassword<PrihlasenieMenomHeslom_Vystup>(realm, prihlasenieVstup);
+        public PrihlasenieCertifikatomVyzva_Vystup PrihlasenieCertifikatomVyzva(PrihlasenieCertifikatomVyzva_Vstup prihlasenieVstup) => ElektronickeSluzby.Challenge<PrihlasenieCertifikatomVyzva_Vystup>(realm, prihlasenieVstup);
+        public PrihlasenieCertifikatom_Vystup PrihlasenieCertifikatom(PrihlasenieCertifikatom_Vstup prihlasenieVstup) => ElektronickeSluzby.LoginBySignature<PrihlasenieCertifikatom_Vystup>(realm, prihlasenieVstup);
+        public Odhlasenie_Vystup Odhlasenie(Odhlasenie_Vstup odhlasenieVstup) => ElektronickeSluzby.Logout<Odhlasenie_Vystup>(realm, odhlasenieVstup);
+        public string PoskytnutieCiselnikovPreIntegraciuDeklarantov(string digestValue) => Gateway.Dials(realm, "Dials.xml", digestValue);
+        public string PoskytnutieCiselnikovPreIntegraciuDeklarantovTUCEP(string digestValue) => Gateway.Dials(realm, "DialsEkr2.xml", digestValue);
+        public string PoskytnutieCiselnikovPreIntegraciuDeklarantovEkr2(string digestValue) => throw new NotSupportedException();
         public LicencneOpatrenie_Vystup NacitatPodmienkyRealizacieZOT(LicencneOpatrenie_Vstup licencneOpatrenieVstup) => throw new NotSupportedException();
         public PlneniePodmienokPreRealizaciuZot_Vystup NacitatPlneniePodmienokRealizacieZOT(PlneniePodmienokPreRealizaciuZot_Vstup licencneOpatrenieVstup) => throw new NotSupportedException();
         public ParameterSpravnehoPoplatku_Vystup NacitatParametreSpravnehoPoplatkuPreRealizaciuZot(ParametreSpravnehoPoplatku_Vstup parametreSpravnehoPolatkuVstup) => throw new NotSupportedException();

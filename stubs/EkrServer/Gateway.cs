@@ -47,7 +47,6 @@ namespace EkrServer
         internal static readonly Channel Ekr2 = new Channel(Gateway.Ekr, "DialsEkr2.xml", "TypPodaniaEkr2");
         internal static readonly Channel Ekr2Attachments = new Channel(Gateway.Ekr, "DialsEkr2.xml", "TypPodaniaEkr2");
         internal static readonly Channel ECommerce = new Channel(Gateway.ECommerce, "DialsECommerce.xml", "TypPodaniaEkr2");
-        internal static readonly Channel ECommerceAttachments = new Channel(Gateway.ECommerce, "DialsECommerce.xml", "TypPodaniaEkr2");
 
         internal readonly string Realm, Dials, TypeTable;
 

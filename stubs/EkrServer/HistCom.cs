@@ -8,7 +8,6 @@ using H1A = Lorbenia.Cep.Ekr.Interface.EkrAttachmentsHistComService;
 using H2 = Lorbenia.Cep.Ekr.Interface.Ekr2HistComService;
 using H2A = Lorbenia.Cep.Ekr.Interface.Ekr2AttachmentsHistComService;
 using HC = Lorbenia.Cep.Ekr.Interface.ECommerceHistComService;
-using HCA = Lorbenia.Cep.Ekr.Interface.ECommerceAttachmentsHistComService;
 
 namespace EkrServer
 {
@@ -347,70 +346,5 @@ namespace EkrServer
         }
 
         public Task<HC.DetailZasielkaExternySystemVystup> ConsignmentObjectSimpleGetAsync(string consignmentIdentifier) => Task.FromResult(ConsignmentObjectSimpleGet(consignmentIdentifier));
-    }
-
-    /// <summary>
-    /// História ECommerce s prílohami (AttachmentsHistKom). Knižnica ju nevolá a jej dátové typy nemajú členy:
-    /// odpovede sú prázdne objekty, chyby sú chyby služby (fault).
-    /// </summary>
-    internal class HistKomECommerceAttachments : HCA.HistKomSoap
-    {
-        private static readonly Channel channel = Channel.ECommerceAttachments;
-
-        public HCA.DetailPodanieExternySystemVystup RegistrationObjectSimpleGetEx(string registrationIdentifier, HCA.TokenDescriptor tokenDescriptor)
-        {
-            return History.Get<HCA.DetailPodanieExternySystemVystup, object>(Gateway.Registrations, channel, registrationIdentifier, tokenDescriptor);
-        }
-
-        public Task<HCA.DetailPodanieExternySystemVystup> RegistrationObjectSimpleGetExAsync(string registrationIdentifier, HCA.TokenDescriptor tokenDescriptor) => Task.FromResult(RegistrationObjectSimpleGetEx(registrationIdentifier, tokenDescriptor));
-
-        public HCA.DetailPodanieExternySystemVystup RegistrationObjectSimpleGet(string registrationIdentifier)
-        {
-            return History.Get<HCA.DetailPodanieExternySystemVystup, object>(Gateway.Registrations, channel, registrationIdentifier, null);
-        }
-
-        public Task<HCA.DetailPodanieExternySystemVystup> RegistrationObjectSimpleGetAsync(string registrationIdentifier) => Task.FromResult(RegistrationObjectSimpleGet(registrationIdentifier));
-
-        public HCA.RegistrationListExternExResponse RegistrationListExternEx(HCA.RegistrationListExternExRequest request)
-        {
-            return new HCA.RegistrationListExternExResponse { RegistrationListExternExResult = History.List<HCA.PodanieExternySystemVystup, object, object>(Gateway.Registrations, channel, request) };
-        }
-
-        public Task<HCA.RegistrationListExternExResponse> RegistrationListExternExAsync(HCA.RegistrationListExternExRequest request) => Task.FromResult(RegistrationListExternEx(request));
-
-        public HCA.RegistrationListExternResponse RegistrationListExtern(HCA.RegistrationListExternRequest request)
-        {
-            return new HCA.RegistrationListExternResponse { RegistrationListExternResult = History.List<HCA.PodanieExternySystemVystup, object, object>(Gateway.Registrations, channel, request) };
-        }
-
-        public Task<HCA.RegistrationListExternResponse> RegistrationListExternAsync(HCA.RegistrationListExternRequest request) => Task.FromResult(RegistrationListExtern(request));
-
-        public HCA.ConsignmentListExternExResponse ConsignmentListExternEx(HCA.ConsignmentListExternExRequest request)
-        {
-            return new HCA.ConsignmentListExternExResponse { ConsignmentListExternExResult = History.List<HCA.ZasielkaExternySystemVystup, object, object>(Gateway.Consignments, channel, request) };
-        }
-
-        public Task<HCA.ConsignmentListExternExResponse> ConsignmentListExternExAsync(HCA.ConsignmentListExternExRequest request) => Task.FromResult(ConsignmentListExternEx(request));
-
-        public HCA.ConsignmentListExternResponse ConsignmentListExtern(HCA.ConsignmentListExternRequest request)
-        {
-            return new HCA.ConsignmentListExternResponse { ConsignmentListExternResult = History.List<HCA.ZasielkaExternySystemVystup, object, object>(Gateway.Consignments, channel, request) };
-        }
-
-        public Task<HCA.ConsignmentListExternResponse> ConsignmentListExternAsync(HCA.ConsignmentListExternRequest request) => Task.FromResult(ConsignmentListExtern(request));
-
-        public HCA.DetailZasielkaExternySystemVystup ConsignmentObjectSimpleGetEx(string consignmentIdentifier, HCA.TokenDescriptor tokenDescriptor)
-        {
-            return History.Get<HCA.DetailZasielkaExternySystemVystup, object>(Gateway.Consignments, channel, consignmentIdentifier, tokenDescriptor);
-        }
-
-        public Task<HCA.DetailZasielkaExternySystemVystup> ConsignmentObjectSimpleGetExAsync(string consignmentIdentifier, HCA.TokenDescriptor tokenDescriptor) => Task.FromResult(ConsignmentObjectSimpleGetEx(consignmentIdentifier, tokenDescriptor));
-
-        public HCA.DetailZasielkaExternySystemVystup ConsignmentObjectSimpleGet(string consignmentIdentifier)
-        {
-            return History.Get<HCA.DetailZasielkaExternySystemVystup, object>(Gateway.Consignments, channel, consignmentIdentifier, null);
-        }
-
-        public Task<HCA.DetailZasielkaExternySystemVystup> ConsignmentObjectSimpleGetAsync(string consignmentIdentifier) => Task.FromResult(ConsignmentObjectSimpleGet(consignmentIdentifier));
     }
 }

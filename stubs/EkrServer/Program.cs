@@ -29,13 +29,11 @@ namespace EkrServer
             open(typeof(HistKomEkr2), typeof(I.Ekr2HistComService.HistKomSoap), basic, root + "EKR2/HistKom");
             open(typeof(HistKomEkr2Attachments), typeof(I.Ekr2AttachmentsHistComService.HistKomSoap), basic, root + "EKR2/AttachmentsHistKom");
             open(typeof(HistKomECommerce), typeof(I.ECommerceHistComService.HistKomSoap), basic, root + "ECommerce/HistKom");
-            open(typeof(HistKomECommerceAttachments), typeof(I.ECommerceAttachmentsHistComService.HistKomSoap), basic, root + "ECommerce/AttachmentsHistKom");
             open(typeof(ReceiverEkr), typeof(I.ReceiverExtSystemService.ReceiverExtSystemSoap), basic, root + "EKR/Receiver");
             open(typeof(ReceiverEkrAttachments), typeof(I.ReceiverAttachmentsExtSystemService.ReceiverExtSystemSoap), basic, root + "EKR/AttachmentsReceiver");
             open(typeof(ReceiverEkr2), typeof(I.ReceiveExtSystemServiceEkr2.ReceiverExtSystemSoap), basic, root + "EKR2/Receiver");
             open(typeof(ReceiverEkr2Attachments), typeof(I.ReceiveAttachmentsExtSystemEkr2.ReceiverExtSystemSoap), basic, root + "EKR2/AttachmentsReceiver");
             open(typeof(ReceiverECommerce), typeof(I.ReceiveExtSystemServiceECommerce.ReceiverExtSystemSoap), basic, root + "ECommerce/Receiver");
-            open(typeof(ReceiverECommerceAttachments), typeof(I.ReceiveAttachmentsExtSystemECommerce.ReceiverExtSystemSoap), basic, root + "ECommerce/AttachmentsReceiver");
 
             Console.WriteLine("Brána EKR počúva na " + root);
             Thread.Sleep(Timeout.Infinite);

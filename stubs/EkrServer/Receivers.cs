@@ -5,7 +5,6 @@ using R1A = Lorbenia.Cep.Ekr.Interface.ReceiverAttachmentsExtSystemService;
 using R2 = Lorbenia.Cep.Ekr.Interface.ReceiveExtSystemServiceEkr2;
 using R2A = Lorbenia.Cep.Ekr.Interface.ReceiveAttachmentsExtSystemEkr2;
 using RC = Lorbenia.Cep.Ekr.Interface.ReceiveExtSystemServiceECommerce;
-using RCA = Lorbenia.Cep.Ekr.Interface.ReceiveAttachmentsExtSystemECommerce;
 
 namespace EkrServer
 {
@@ -88,18 +87,5 @@ namespace EkrServer
         }
 
         public Task<RC.RecieveMessageFromExternalSystemResponse> RecieveMessageFromExternalSystemAsync(RC.RecieveMessageFromExternalSystemRequest request) => Task.FromResult(RecieveMessageFromExternalSystem(request));
-    }
-
-    /// <summary>
-    /// Prijímač ECommerce s prílohami (AttachmentsReceiver). Knižnica ho nevolá a jeho ReceiveResult nemá členy: chyby sú chyby služby (fault).
-    /// </summary>
-    internal class ReceiverECommerceAttachments : RCA.ReceiverExtSystemSoap
-    {
-        public RCA.RecieveMessageFromExternalSystemResponse RecieveMessageFromExternalSystem(RCA.RecieveMessageFromExternalSystemRequest request)
-        {
-            return new RCA.RecieveMessageFromExternalSystemResponse(new RCA.RecieveMessageFromExternalSystemResponseBody(Receiver.Receive<RCA.ReceiveResult>(Channel.ECommerceAttachments, request.Body)));
-        }
-
-        public Task<RCA.RecieveMessageFromExternalSystemResponse> RecieveMessageFromExternalSystemAsync(RCA.RecieveMessageFromExternalSystemRequest request) => Task.FromResult(RecieveMessageFromExternalSystem(request));
     }
 }

@@ -4,21 +4,16 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using System.Security.Cryptography.Xml;
 using System.Xml;
+using Lorbenia.Zep.DBridgeNet.Wrapper;
 
 namespace EkrServer
 {
     /// <summary>
-    /// Overenie XML podpisov (SignedXml) certifikátom z ich KeyInfo: dátové a podpisové obálky, podania, kontajnery ASiC-E.
+    /// Overenie XML podpisov (Signer podpisovača D.Bridge) certifikátom z ich KeyInfo: dátové a podpisové obálky, podania, kontajnery ASiC-E.
     /// </summary>
     internal static class Signatures
     {
-        private const string manifestType = "http://www.w3.org/2000/09/xmldsig#Manifest";
-        private const string signedPropertiesType = "http://uri.etsi.org/01903#SignedProperties";
-
         internal static XmlDocument Load(string xml)
         {
             XmlDocument document = new XmlDocument { PreserveWhitespace = true, XmlResolver = null };
@@ -33,14 +28,19 @@ namespace EkrServer
         internal static List<string> Verify(XmlDocument document, Func<string, byte[]> files)
         {
             List<string> uris = new List<string>();
-            List<XmlElement> found = document.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl).OfType<XmlElement>().ToList();
+            List<XmlElement> found = document.GetElementsByTagName("Signature", Signer.Ds).OfType<XmlElement>().ToList();
             if (found.Count == 0)
                 throw invalid("Dokument nie je podpísaný.");
             foreach (XmlNode parent in found.Select(x => x.ParentNode).Distinct())
             {
                 XmlDocument part = Load(parent.OuterXml);
-                foreach (XmlElement signature in part.DocumentElement.ChildNodes.OfType<XmlElement>().Where(x => x.LocalName == "Signature" && x.NamespaceURI == SignedXml.XmlDsigNamespaceUrl))
-                    uris.AddRange(verify(part, signature, files));
+                foreach (XmlElement signature in Signer.Children(part.DocumentElement, Signer.Ds, "Signature"))
+                {
+                    string error = Signer.Verify(part, signature, files);
+                    if (error != null)
+                        throw invalid(error);
+                    uris.AddRange(Signer.SignedItems(signature).Select(x => x.Uri));
+                }
             }
             return uris;
         }
@@ -67,43 +67,6 @@ namespace EkrServer
                     throw invalid("Kontajner ASiC-E neobsahuje podpisy.");
                 Verify(Load(new StreamReader(new MemoryStream(signatures)).ReadToEnd()), read);
             }
-        }
-
-        private static List<string> verify(XmlDocument document, XmlElement signature, Func<string, byte[]> files)
-        {
-            string id = signature.GetAttribute("Id");
-            SignedXml signedXml = new SignedXml(document);
-            List<string> uris = new List<string>();
-            try
-            {
-                signedXml.LoadXml(signature);
-                X509Certificate2 certificate = signedXml.KeyInfo.OfType<KeyInfoX509Data>().SelectMany(x => x.Certificates.OfType<X509Certificate2>()).FirstOrDefault();
-                if (certificate == null || !signedXml.CheckSignature(certificate, true))
-                    throw invalid("Podpis " + id + " nie je platný.");
-                foreach (Reference reference in signedXml.SignedInfo.References)
-                {
-                    if (reference.Type == signedPropertiesType)
-                        continue;
-                    if (reference.Type != manifestType)
-                    {
-                        uris.Add(reference.Uri);
-                        continue;
-                    }
-                    foreach (XmlElement file in signedXml.GetIdElement(document, reference.Uri.Substring(1)).ChildNodes.OfType<XmlElement>().Where(x => x.LocalName == "Reference"))
-                    {
-                        byte[] data = files == null ? null : files(file.GetAttribute("URI"));
-                        HashAlgorithm hash = (HashAlgorithm)CryptoConfig.CreateFromName(((XmlElement)file.GetElementsByTagName("DigestMethod", SignedXml.XmlDsigNamespaceUrl)[0]).GetAttribute("Algorithm"));
-                        if (data == null || hash == null || Convert.ToBase64String(hash.ComputeHash(data)) != file.GetElementsByTagName("DigestValue", SignedXml.XmlDsigNamespaceUrl)[0].InnerText.Trim())
-                            throw invalid("Podpis " + id + ": podpísaný súbor " + file.GetAttribute("URI") + " chýba alebo bol zmenený.");
-                        uris.Add(file.GetAttribute("URI"));
-                    }
-                }
-            }
-            catch (CryptographicException e)
-            {
-                throw invalid("Podpis " + id + " nie je platný: " + e.Message);
-            }
-            return uris;
         }
 
         private static GatewayException invalid(string message)

@@ -56,7 +56,8 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
                 errorMessage = "Dáta nie sú kontajner ASiC v base64: " + e.Message;
                 return;
             }
-            if (!files.ContainsKey("mimetype") || Encoding.ASCII.GetString(files["mimetype"]).Trim() != XadesBpSig.AsicMimeType)
+            string mimeType = files.ContainsKey("mimetype") ? Encoding.ASCII.GetString(files["mimetype"]).Trim() : null;
+            if (mimeType != XadesBpSig.AsicMimeType)
             {
                 errorMessage = "Kontajner nie je typu ASiC-E (" + XadesBpSig.AsicMimeType + ").";
                 return;
@@ -106,7 +107,8 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
                 errorMessage = "Kontajner neobsahuje žiadny podpis.";
                 return;
             }
-            info = new XElement("AsicInfo", new XElement("Type", GetType()), new XElement("SignatureInfoListCount", signatureInfos.Elements().Count()), signatureInfos);
+            // typ z mimetype: application/vnd.etsi.asic-e+zip je ASiC-E
+            info = new XElement("AsicInfo", new XElement("Type", "ASiC-" + mimeType.Split('-', '+')[1].ToUpper()), new XElement("SignatureInfoListCount", signatureInfos.Elements().Count()), signatureInfos);
         }
 
         /// <summary>
@@ -123,11 +125,11 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
         }
 
         /// <summary>
-        /// Typ načítaného kontajnera.
+        /// Typ načítaného kontajnera (podľa jeho súboru mimetype); prázdny reťazec, ak kontajner nie je načítaný.
         /// </summary>
         public new string GetType()
         {
-            return "ASiC-E";
+            return info == null ? "" : (string)info.Element("Type");
         }
 
         private void begin()

@@ -1,4 +1,5 @@
 using System;
+using System.Xml.Linq;
 using Lorbenia.Cep.Ekr.Interface.Admin;
 using Lorbenia.Cep.Ekr.Interface.Communication;
 using Lorbenia.Cep.Ekr.Interface.OutputClass;
@@ -50,6 +51,12 @@ namespace Lorbenia.Cep.Ekr.Tests
             var receipt = communication.RegistrationInfoGet(communication.ConsignmentGet(detail.ConsignmentIdentifier).XmlData);
             Assert.Equal(1, receipt.DocumentInfoList[0].DocumentType);
             Assert.Equal(0, communication.ConsignmentList(subject, 1, 0, null, null, "false", null, null, null, null, 10, 0).ConsignmentList.Count);
+
+            // the receipt's document reads as an unauthorized document
+            var info = communication.DocumentUnauthorizedInfoGet(receipt.DocumentInfoList[0].Data);
+            Assert.Equal("Potvrdenie o prijatí podania", info.Description);
+            Assert.Contains(subject, info.UnauthorizedObjectInfoList[0].Data);
+            Assert.Equal("1", (string)XElement.Parse(communication.DocumentUnauthorizedInfoGetByType(receipt.DocumentInfoList[0].Data, 0)).Element("UnauthorizedObjectInfoListCount"));
         }
 
         [Fact]

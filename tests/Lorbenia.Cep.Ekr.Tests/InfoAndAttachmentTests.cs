@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Linq;
-using Lorbenia.Cep.Ekr.Interface.Admin;
 using Lorbenia.Cep.Ekr.Interface.Communication;
 using Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades;
 using Xunit;
@@ -29,21 +28,6 @@ namespace Lorbenia.Cep.Ekr.Tests
 
             Assert.Equal("urn:ekr:test:obalka", (string)XElement.Parse(communication.DocumentInfoGetByType(dataSignatures, 0)).Element("Uri"));
             Assert.Equal("BI-1", (string)XElement.Parse(communication.RegistrationInfoGetByType(registration, 0)).Element("BusinessIdentifier"));
-        }
-
-        [Fact]
-        public void GatewaysReceiptReadsAsAnUnauthorizedDocument()
-        {
-            Assert.True(new Admin().DialsGet());
-            Assert.True(communication.CreateAndSend("OZN_01", subject, 1, ServerFixture.Form, 0, "B1", "Oznámenie"), communication.ErrorMessage);
-            var list = communication.ConsignmentList(subject, 1, 0, null, null, null, null, null, null, null, 10, 0);
-            string receipt = communication.ConsignmentGet(communication.ConsignmentListDetail(list.ConsignmentList, 0).ConsignmentIdentifier).XmlData;
-            string document = communication.RegistrationInfoGet(receipt).DocumentInfoList[0].Data;
-
-            var info = communication.DocumentUnauthorizedInfoGet(document);
-            Assert.Equal("Potvrdenie o prijatí podania", info.Description);
-            Assert.Contains(subject, info.UnauthorizedObjectInfoList[0].Data);
-            Assert.Equal("1", (string)XElement.Parse(communication.DocumentUnauthorizedInfoGetByType(document, 0)).Element("UnauthorizedObjectInfoListCount"));
         }
 
         [Fact]

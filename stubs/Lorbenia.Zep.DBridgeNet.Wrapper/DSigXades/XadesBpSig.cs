@@ -44,34 +44,27 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
             string xdcUsedXsd, string xsdReferenceUri, string xdcUsedXslt, string xslReferenceUri, string xslMediaDestinationTypeDescription, string xslXsltLanguage,
             string xslTargetEnvironment, bool xdcIncludeRefs, string xdcNamespaceUri)
         {
-            Begin();
-            XElement data;
-            try
+            return AddObject(() => XElement.Parse(Signer.Load(xdcXmlData).OuterXml), e => "Objekt " + objectId + " nie je platné XML: " + e.Message, data =>
             {
-                data = XElement.Parse(Signer.Load(xdcXmlData).OuterXml);
-            }
-            catch (Exception e)
-            {
-                return Fail("Objekt " + objectId + " nie je platné XML: " + e.Message);
-            }
-            if (string.IsNullOrEmpty(xdcNamespaceUri))
-                return add(objectId, objectDescription, objectFormatIdentifier, "application/xml", xmlBytes(data));
+                if (string.IsNullOrEmpty(xdcNamespaceUri))
+                    return add(objectId, objectDescription, objectFormatIdentifier, "application/xml", xmlBytes(data));
 
-            XNamespace xdc = xdcNamespaceUri;
-            XElement container = new XElement(xdc + "XMLDataContainer", new XAttribute(XNamespace.Xmlns + "xdc", xdcNamespaceUri),
-                new XElement(xdc + "XMLData", new XAttribute("ContentType", "application/xml; charset=UTF-8"), attribute("Identifier", xdcIdentifier), attribute("Version", xdcVersion), data));
-            if (xdcIncludeRefs)
-            {
-                XElement references = new XElement(xdc + "UsedSchemasReferenced");
-                if (!string.IsNullOrEmpty(xdcUsedXsd))
-                    references.Add(new XElement(xdc + "UsedXSDReference", digest(xdcUsedXsd), xsdReferenceUri));
-                if (!string.IsNullOrEmpty(xdcUsedXslt))
-                    references.Add(new XElement(xdc + "UsedPresentationSchemaReference", new XAttribute("ContentType", "application/xslt+xml"), digest(xdcUsedXslt),
-                        attribute("Language", xslXsltLanguage), attribute("MediaDestinationTypeDescription", xslMediaDestinationTypeDescription),
-                        attribute("TargetEnvironment", xslTargetEnvironment), xslReferenceUri));
-                container.Add(references);
-            }
-            return add(objectId, objectDescription, objectFormatIdentifier, "application/vnd.gov.sk.xmldatacontainer+xml", xmlBytes(container));
+                XNamespace xdc = xdcNamespaceUri;
+                XElement container = new XElement(xdc + "XMLDataContainer", new XAttribute(XNamespace.Xmlns + "xdc", xdcNamespaceUri),
+                    new XElement(xdc + "XMLData", new XAttribute("ContentType", "application/xml; charset=UTF-8"), attribute("Identifier", xdcIdentifier), attribute("Version", xdcVersion), data));
+                if (xdcIncludeRefs)
+                {
+                    XElement references = new XElement(xdc + "UsedSchemasReferenced");
+                    if (!string.IsNullOrEmpty(xdcUsedXsd))
+                        references.Add(new XElement(xdc + "UsedXSDReference", digest(xdcUsedXsd), xsdReferenceUri));
+                    if (!string.IsNullOrEmpty(xdcUsedXslt))
+                        references.Add(new XElement(xdc + "UsedPresentationSchemaReference", new XAttribute("ContentType", "application/xslt+xml"), digest(xdcUsedXslt),
+                            attribute("Language", xslXsltLanguage), attribute("MediaDestinationTypeDescription", xslMediaDestinationTypeDescription),
+                            attribute("TargetEnvironment", xslTargetEnvironment), xslReferenceUri));
+                    container.Add(references);
+                }
+                return add(objectId, objectDescription, objectFormatIdentifier, "application/vnd.gov.sk.xmldatacontainer+xml", xmlBytes(container));
+            });
         }
 
         /// <summary>
@@ -79,17 +72,8 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
         /// </summary>
         public int AddPdfObject(string objectId, string objectDescription, string sourcePdfBase64, string externalCode, string objectFormatIdentifier, RequiredConformanceLevel level, bool convertToPdfA)
         {
-            Begin();
-            byte[] pdf;
-            try
-            {
-                pdf = Convert.FromBase64String(sourcePdfBase64);
-            }
-            catch (Exception)
-            {
-                return Fail("Objekt " + objectId + " nie je v kódovaní base64.");
-            }
-            return add(objectId != null && Path.HasExtension(objectId) ? objectId : objectId + ".pdf", objectDescription, objectFormatIdentifier, "application/pdf", pdf);
+            return AddObject(() => Convert.FromBase64String(sourcePdfBase64), e => "Objekt " + objectId + " nie je v kódovaní base64.",
+                pdf => add(objectId != null && Path.HasExtension(objectId) ? objectId : objectId + ".pdf", objectDescription, objectFormatIdentifier, "application/pdf", pdf));
         }
 
         /// <summary>
@@ -97,12 +81,7 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
         /// </summary>
         public int Sign(string signatureId, string digestAlgorithm, string signaturePolicyUri)
         {
-            Begin();
-            if (items.Count == 0)
-                return Fail("Nie je pridaný žiadny objekt na podpis.");
-            if (string.IsNullOrEmpty(signatureId))
-                return Fail("Chýba identifikátor podpisu.");
-            try
+            return SignObjects(items.Count, signatureId, () =>
             {
                 XmlDocument signatures = new XmlDocument();
                 signatures.AppendChild(signatures.CreateElement("asic", "XAdESSignatures", Asic));
@@ -117,12 +96,7 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
                     write(archive, SignaturesPath, Encoding.UTF8.GetBytes(signatures.OuterXml), CompressionLevel.Optimal);
                 }
                 containerBase64 = Convert.ToBase64String(zip.ToArray());
-                return 0;
-            }
-            catch (Exception e)
-            {
-                return Fail("Podpisovanie zlyhalo: " + e.Message);
-            }
+            });
         }
 
         /// <summary>

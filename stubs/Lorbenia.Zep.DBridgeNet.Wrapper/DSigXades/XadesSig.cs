@@ -33,17 +33,8 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
         /// </summary>
         public int AddXmlObject(string objectId, string objectDescription, string sourceXml, string sourceXsd, string namespaceUri, string xsdReference, string sourceXsl, string xslReference)
         {
-            Begin();
-            XmlDocument data;
-            try
-            {
-                data = Signer.Load(sourceXml);
-            }
-            catch (Exception e)
-            {
-                return Fail("Objekt " + objectId + " nie je platné XML: " + e.Message);
-            }
-            return add(objectId, data.DocumentElement, new SignedItem { Description = objectDescription, Identifier = namespaceUri, MimeType = "application/xml" });
+            return AddObject(() => Signer.Load(sourceXml), e => "Objekt " + objectId + " nie je platné XML: " + e.Message,
+                data => add(objectId, data.DocumentElement, new SignedItem { Description = objectDescription, Identifier = namespaceUri, MimeType = "application/xml" }));
         }
 
         /// <summary>
@@ -51,18 +42,9 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
         /// </summary>
         public int AddPdfObject(string objectId, string objectDescription, string sourcePdfBase64, string externalCode, string objectFormatIdentifier, RequiredConformanceLevel level, bool convertToPdfA)
         {
-            Begin();
-            byte[] pdf;
-            try
-            {
-                pdf = Convert.FromBase64String(sourcePdfBase64);
-            }
-            catch (Exception)
-            {
-                return Fail("Objekt " + objectId + " nie je v kódovaní base64.");
-            }
-            return add(objectId, new XmlDocument().CreateTextNode(Convert.ToBase64String(pdf)),
-                new SignedItem { Description = objectDescription, Identifier = objectFormatIdentifier, MimeType = "application/pdf", Encoding = Signer.Base64Encoding });
+            return AddObject(() => Convert.FromBase64String(sourcePdfBase64), e => "Objekt " + objectId + " nie je v kódovaní base64.",
+                pdf => add(objectId, new XmlDocument().CreateTextNode(Convert.ToBase64String(pdf)),
+                    new SignedItem { Description = objectDescription, Identifier = objectFormatIdentifier, MimeType = "application/pdf", Encoding = Signer.Base64Encoding }));
         }
 
         /// <summary>
@@ -70,12 +52,7 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
         /// </summary>
         public int Sign(string signatureId, string digestAlgorithm, string signaturePolicyUri)
         {
-            Begin();
-            if (items.Count == 0)
-                return Fail("Nie je pridaný žiadny objekt na podpis.");
-            if (string.IsNullOrEmpty(signatureId))
-                return Fail("Chýba identifikátor podpisu.");
-            try
+            return SignObjects(items.Count, signatureId, () =>
             {
                 XmlDocument envelope = new XmlDocument();
                 XmlElement root = envelope.CreateElement("xzep", "DataEnvelope", Signer.Xzep);
@@ -93,12 +70,7 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper.DSigXades
                 }
                 root.AppendChild(envelope.ImportNode(Signer.Sign(envelope, signatureId, digestAlgorithm, signaturePolicyUri, items, false), true));
                 signedXmlWithEnvelope = envelope.OuterXml;
-                return 0;
-            }
-            catch (Exception e)
-            {
-                return Fail("Podpisovanie zlyhalo: " + e.Message);
-            }
+            });
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
 <?xml version="1.0" encoding="utf-8"?>
-<!-- Visualisation of the login challenge document (Sprievodka) shown before it is signed -->
+<!-- Zobrazenie dokumentu výzvy na prihlásenie (Sprievodka) pred jeho podpísaním -->
 <xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform"
                 xmlns:s="http://forms.example/Formulare/Sprievodka_v02">
   <xsl:output method="text" encoding="utf-8"/>
