@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Lorbenia.Cep.Ekr.Client.Misc
@@ -24,6 +25,9 @@ namespace Lorbenia.Cep.Ekr.Client.Misc
         /// </summary>
         public Form ShowLoadingWindow(Form owner)
         {
+            // okná ho volajú aj z vlákna fondu (BeginInvoke): Form by tam nechal SynchronizationContext WinForms, ktorý Mono
+            // z vlákna neodstráni; HttpWebRequest doň neskôr pošle pokračovanie, ktoré nik nevykoná, a volanie čaká do vypršania času
+            SynchronizationContext context = SynchronizationContext.Current;
             Form frmLoading = new Form();
             Label lblLoading = new Label();
             lblLoading.Dock = DockStyle.Fill;
@@ -41,6 +45,7 @@ namespace Lorbenia.Cep.Ekr.Client.Misc
             frmLoading.Location = new Point(main.Left + (main.Width - frmLoading.Width) / 2, main.Top + (main.Height - frmLoading.Height) / 2);
             frmLoading.Show();
             frmLoading.Refresh();
+            SynchronizationContext.SetSynchronizationContext(context);
             return frmLoading;
         }
 
