@@ -41,6 +41,11 @@ namespace EkrServer
 
         private static void open(Type service, Type contract, Binding binding, string address)
         {
+            // Mono: hostiteľ drží dve vlákna fondu trvalo blokované (prijatie kanála a čakanie na požiadavku); o ne sa zvýši minimum
+            // fondu, inak požiadavka po nečinnosti čaká na pomalé pridávanie vlákien (sekundy)
+            int workers, ports;
+            ThreadPool.GetMinThreads(out workers, out ports);
+            ThreadPool.SetMinThreads(workers + 2, ports);
             ServiceHost host = new ServiceHost(service);
             // Mono posiela dôvod FaultException (napr. kód -1000) volajúcemu, len ak služba posiela podrobnosti chýb
             host.Description.Behaviors.Find<ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
