@@ -99,7 +99,7 @@ namespace Lorbenia.Cep.Ekr.Client.Misc
 			}
 			set
 			{
-				string[] parsedOptions = value.Split("\r\n|;,".ToCharArray());
+				string[] parsedOptions = value.Split("\r\n|;,".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
 				cmbRecordsPerPage.Items.Clear();
 				cmbRecordsPerPage.Items.AddRange(parsedOptions);
 				cmbRecordsPerPage.SelectedIndex = 0;
