@@ -92,9 +92,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
                 
                 delegList dlgtList = new delegList(this.registrationList);
 
-                IAsyncResult result = dlgtList.BeginInvoke(null, null);
-
-                RegistrationList list = dlgtList.EndInvoke(result);
+                RegistrationList list = dlgtList();
 
                 dgwRegistrations.DataSource = list.Detail;
                 ucPager.TotalRecords = list.TotalCount;
@@ -124,9 +122,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
 
                 delegList dlgtList = new delegList(this.registrationList);
 
-                IAsyncResult result = dlgtList.BeginInvoke(null, null);
-
-                RegistrationList list = dlgtList.EndInvoke(result);
+                RegistrationList list = dlgtList();
 
                 dgwRegistrations.DataSource = list.Detail;
                 ucPager.TotalRecords = list.TotalCount;
@@ -151,9 +147,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
 
                 delegList dlgtList = new delegList(this.registrationList);
 
-                IAsyncResult result = dlgtList.BeginInvoke(null, null);
-
-                RegistrationList list = dlgtList.EndInvoke(result);
+                RegistrationList list = dlgtList();
 
                 dgwRegistrations.DataSource = list.Detail;
                 ucPager.TotalRecords = list.TotalCount;
@@ -393,8 +387,8 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
 
                 RegistrationListResult result = Communication.RegistrationList(tbIdentifikatorSubjektu.Text, 0, 2, tbEc.Text, tbIdBP.Text, 
                     String.IsNullOrEmpty(cbExtKodTypuPodania.SelectedValue == null ? null : cbExtKodTypuPodania.SelectedValue.ToString()) ? null : cbExtKodTypuPodania.SelectedValue.ToString(),
-                    !dtPodaniaOd.Checked ? null : dtPodaniaOd.Value.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:sszzz"),
-                    !dtPodaniaDo.Checked ? null : dtPodaniaDo.Value.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:sszzz"),
+                    !dtPodaniaOd.Checked ? null : dtPodaniaOd.Value.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'+00:00'"),
+                    !dtPodaniaDo.Checked ? null : dtPodaniaDo.Value.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'+00:00'"),
                     null, ucPager.RecordsPerPage, ucPager.CurrentPage,
                      (cbStavPodania.SelectedItem as RegistrationState).Code);
 
