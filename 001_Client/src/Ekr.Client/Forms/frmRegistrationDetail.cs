@@ -78,7 +78,14 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
 
                         var signaturesInfo = Communication.DocumentInfoGet(docInfo.Data);
                         if (signaturesInfo == null)
-                            throw new Exception(Communication.ErrorMessage);
+                        {
+                            if (docInfo.DocumentType != DocumentType.Unauthorized)
+                                throw new Exception(Communication.ErrorMessage);
+
+                            tabDetail.TabPages.Remove(detailsTabPage);
+                            i++;
+                            continue;
+                        }
 
                         var filename = reg.RegistrationExternalCode + (string.IsNullOrEmpty(reg.RegistrationDescription) ? "" : "_" + reg.RegistrationDescription);
 
