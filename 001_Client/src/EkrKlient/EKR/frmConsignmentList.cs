@@ -84,9 +84,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
             {
                 dgwConsignments.DataSource = null;
 
-                delegList actionDelegate = new delegList(consignmentsList);
-                IAsyncResult asyncResult = actionDelegate.BeginInvoke(null, null);
-                var result = actionDelegate.EndInvoke(asyncResult);
+                var result = consignmentsList();
 
                 dgwConsignments.DataSource = result.Detail;
                 ucPager.TotalRecords = result.TotalCount;
@@ -116,9 +114,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
             {
                 dgwConsignments.DataSource = null;
 
-                delegList actionDelegate = new delegList(consignmentsList);
-                IAsyncResult asyncResult = actionDelegate.BeginInvoke(null, null);
-                var result = actionDelegate.EndInvoke(asyncResult);
+                var result = consignmentsList();
 
                 dgwConsignments.DataSource = result.Detail;
                 ucPager.TotalRecords = result.TotalCount;
@@ -143,9 +139,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
             {
                 dgwConsignments.DataSource = null;
 
-                delegList actionDelegate = new delegList(consignmentsList);
-                IAsyncResult asyncResult = actionDelegate.BeginInvoke(null, null);
-                var result = actionDelegate.EndInvoke(asyncResult);
+                var result = consignmentsList();
 
                 dgwConsignments.DataSource = result.Detail;
                 ucPager.TotalRecords = result.TotalCount;
@@ -389,8 +383,8 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
                                                            tbPopis.Text,
                                                            (cbRead.SelectedItem as Utils.IsRead).Code,
                                                            cbExtKodTypuZasielky.SelectedValue == null || cbExtKodTypuZasielky.SelectedValue.ToString() == "" ? null : cbExtKodTypuZasielky.SelectedValue.ToString(),
-                                                           dtPodaniaOd.Checked ? dtPodaniaOd.Value.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:sszzz") : null,
-                                                           dtPodaniaDo.Checked ? dtPodaniaDo.Value.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:sszzz") : null,
+                                                           dtPodaniaOd.Checked ? dtPodaniaOd.Value.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'+00:00'") : null,
+                                                           dtPodaniaDo.Checked ? dtPodaniaDo.Value.ToUniversalTime().ToString("yyyy-MM-ddTHH:mm:ss'+00:00'") : null,
                                                            tbIdentifikatorPodania.Text,
                                                            ucPager.RecordsPerPage,
                                                            ucPager.CurrentPage);
