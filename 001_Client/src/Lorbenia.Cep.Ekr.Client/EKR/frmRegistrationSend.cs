@@ -256,8 +256,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
                 if (string.IsNullOrEmpty(error))
                 {
                     delegSend del = registrationSend;
-                    IAsyncResult r = del.BeginInvoke(null, null);
-                    del.EndInvoke(r);
+                    del.Invoke();
                     MessageBox.Show("Podanie bolo úspešne odoslané.", "Informácia", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
