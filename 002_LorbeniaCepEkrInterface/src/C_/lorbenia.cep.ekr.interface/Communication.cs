@@ -415,6 +415,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                         "objectDescription: " + extObjectName + Environment.NewLine +
                             "objectClass: FORM" + Environment.NewLine + "objectMimeType: application/vnd.etsi.asic-e+zip" + Environment.NewLine +
                             "objectDataBase64 prazdny: " + String.IsNullOrEmpty(signedXml).ToString(), ErrorLog.LogType.Error);
+                        return false;
                     }
                     // prilohy v MC
 
@@ -479,17 +480,20 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
 
             foreach (XElement element in doc.Descendants(ns + "element"))
             {
-                if (element.Attribute("name").Value != rootElement)
+                if ((string)element.Attribute("name") != rootElement)
                 {
                     if (element.Ancestors(ns + "element").Any())
                     {
-                        path = path + @"\" + element.Attribute("name").Value;
+                        path = path + @"\" + (string)element.Attribute("name");
                     }
                     else
-                        path = path + ((path == null) ? null : @"\") + element.Attribute("name").Value;
+                        path = path + ((path == null) ? null : @"\") + (string)element.Attribute("name");
                 }
                 else
+                {
+                    path = string.Join(@"\", element.Ancestors(ns + "element").Reverse().Select(a => (string)a.Attribute("name")));
                     break;
+                }
             }
 
             return path;
