@@ -183,6 +183,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                     return false;
                 }
 
+                foundRows[0] = foundRows.First(r => !(r.Table.Columns.Contains("PlatnostDoUTC") && r["PlatnostDoUTC"].ToString().Length > 0) || DateTime.Parse(r["PlatnostDoUTC"].ToString()) >= DateTime.Now);
                 nazov = foundRows[0]["Nazov"].ToString();
                 xsdUri = foundRows[0]["XsdUri"].ToString();
                 xsdData = foundRows[0]["XsdData"].ToString();
@@ -374,6 +375,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                     return false;
                 }
 
+                foundRows[0] = foundRows.First(r => !(r.Table.Columns.Contains("PlatnostDoUTC") && r["PlatnostDoUTC"].ToString().Length > 0) || DateTime.Parse(r["PlatnostDoUTC"].ToString()) >= DateTime.Now);
                 nazov = foundRows[0]["Nazov"].ToString();
                 xsdUri = foundRows[0]["XsdUri"].ToString();
                 xsdData = foundRows[0]["XsdData"].ToString();
@@ -563,6 +565,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                     return false;
                 }
 
+                foundRows[0] = foundRows.First(r => !(r.Table.Columns.Contains("PlatnostDoUTC") && r["PlatnostDoUTC"].ToString().Length > 0) || DateTime.Parse(r["PlatnostDoUTC"].ToString()) >= DateTime.Now);
                 nazov = foundRows[0]["Nazov"].ToString();
                 xsdUri = foundRows[0]["XsdUri"].ToString();
                 xsdData = foundRows[0]["XsdData"].ToString();
@@ -638,6 +641,7 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                 XmlTextReader xr = new XmlTextReader(sr);
                 xr.Normalization = false;
                 xr.Namespaces = true;
+                xr.DtdProcessing = DtdProcessing.Prohibit;
 
                 try
                 {

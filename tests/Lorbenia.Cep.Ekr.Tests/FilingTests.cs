@@ -38,7 +38,11 @@ namespace Lorbenia.Cep.Ekr.Tests
             var detail = communication.RegistrationListDetail(list.RegistrationList, 0);
             Assert.Equal("Oznámenie", detail.RegistrationTypeName);
             var filing = communication.RegistrationGet(detail.RegistrationIdentifier);
-            Assert.Equal("B1", communication.RegistrationInfoGet(filing.XmlData).BusinessIdentifier);
+            var registration = communication.RegistrationInfoGet(filing.XmlData);
+            Assert.Equal("B1", registration.BusinessIdentifier);
+            // the form is signed with the object type's valid version, not with the expired one listed before it
+            var signedObject = communication.DocumentInfoGet(registration.DocumentInfoList[0].Data).SignatureInfoList[0].SignedObjectInfoList[0];
+            Assert.Equal("http://forms.example/Formulare/Oznamenie_v01", signedObject.ObjectIdentifier);
         }
 
         [Fact]
