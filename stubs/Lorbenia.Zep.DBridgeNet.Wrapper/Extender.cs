@@ -263,7 +263,8 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
 
         private string info(XmlDocument document, XmlElement root, List<XElement> envelopes, List<XmlElement> dispatchObjects)
         {
-            int objectCount = dispatchObjects.Count;
+            XElement objectIds = new XElement("ObjectIdList");
+            XElement signatureIds = new XElement("SignatureIdList");
             XElement signatureInfos = new XElement("SignatureInfoList");
             foreach (XmlElement signature in signatures(document))
             {
@@ -281,7 +282,8 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
                         text("Encoding", item.Encoding ?? dataObject.GetAttribute("Encoding")),
                         new XElement("Data", content(dataObject))));
                 }
-                objectCount += signedObjects.Elements().Count();
+                objectIds.Add(signedObjects.Elements().Select(x => new XElement(x.Element("ObjectId"))));
+                signatureIds.Add(new XElement("SignatureId", signature.GetAttribute("Id")));
                 signatureInfos.Add(new XElement("SignatureInfo",
                     new XElement("SignatureId", signature.GetAttribute("Id")),
                     text("X509CertificateDataBase64", Signer.CertificateBase64(signature)),
@@ -297,15 +299,16 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
                     value("Encoding", dispatchObject.GetAttributeNode("Encoding")),
                     new XElement("Data", content(dispatchObject))));
 
-            // ObjectId a SignatureId sú len v SignedObjectInfo, DispatchObjectInfo a SignatureInfo: zoznamy ObjectIdList a SignatureIdList sa skladajú z nich.
             return new XElement("DataSignaturesInfo",
                 value("Id", root.GetAttributeNode("Id")),
                 value("Uri", root.GetAttributeNode("URI")),
                 value("Description", root.GetAttributeNode("Description")),
                 new XElement("DataEnvelopeListCount", envelopes.Count),
                 new XElement("DataEnvelopeList", envelopes.ConvertAll(x => new XElement("DataEnvelope", x))),
-                new XElement("ObjectIdListCount", objectCount),
-                new XElement("SignatureIdListCount", signatureInfos.Elements().Count()),
+                new XElement("ObjectIdListCount", objectIds.Elements().Count()),
+                objectIds,
+                new XElement("SignatureIdListCount", signatureIds.Elements().Count()),
+                signatureIds,
                 new XElement("SignatureInfoListCount", signatureInfos.Elements().Count()),
                 signatureInfos,
                 new XElement("DispatchObjectInfoListCount", dispatchInfos.Elements().Count()),

@@ -19,6 +19,8 @@ namespace Lorbenia.Cep.Ekr.Tests
 
             DataSignaturesInfo info = communication.DocumentInfoGet(dataSignatures);
             Assert.Equal("urn:ekr:test:obalka", info.Uri);
+            Assert.Equal(new[] { info.SignatureInfoList[0].SignatureId }, info.SignatureIdList);
+            Assert.Equal(new[] { info.SignatureInfoList[0].SignedObjectInfoList[0].ObjectId }, info.ObjectIdList);
             Assert.Contains("Dobrý deň", communication.SignedObjectInfoListDetail(communication.SignatureInfoListDetail(info.SignatureInfoList, 0).SignedObjectInfoList, 0).Data);
 
             Assert.True(communication.ClearDataSignatures());

@@ -72,18 +72,18 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
 
                 //ObjectIdList
                 var objectIdList = new List<string>();
-                var objectId = doc?.Root?.Descendants("ObjectId").Select(c => c).ToList();
+                var objectId = doc?.Root?.Elements("ObjectIdList").Elements("ObjectId").Select(c => c).ToList();
                 foreach (var item in objectId)
                 {
-                    objectIdList.Add(item.ToString());
+                    objectIdList.Add(item.Value);
                 }
 
                 //SignatureIdList
                 var signatureIdList = new List<string>();
-                var signatureId = doc?.Root?.Descendants("SignatureId").Select(c => c).ToList();
+                var signatureId = doc?.Root?.Elements("SignatureIdList").Elements("SignatureId").Select(c => c).ToList();
                 foreach (var item in signatureId)
                 {
-                    signatureIdList.Add(item.ToString());
+                    signatureIdList.Add(item.Value);
                 }
 
                 //SignatureInfoList
