@@ -209,9 +209,9 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
             finally
             {
                 if (XadesSigEntended.IsDeployed && !XadesSigEntended.IsFinalized)
-                    ((DCommon)DBridgeNetHelper.dSigXades).Finalize();
+                    DBridgeNetHelper.dSigXades.Finalize();
                 if (DSigXadesExtender.IsDeployed && !DSigXadesExtender.IsFinalized)
-                    ((DCommon)DBridgeNetHelper.dSigTools).Finalize();
+                    DBridgeNetHelper.dSigTools.Finalize();
             }
         }
 
@@ -464,9 +464,9 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
             finally
             {
                 if (XadesSigBpExtended.IsDeployed && !XadesSigBpExtended.IsFinalized)
-                    ((DCommon)DBridgeNetHelper.dSigXadesBp).Finalize();
+                    DBridgeNetHelper.dSigXadesBp.Finalize();
                 if (DSigXadesExtender.IsDeployed && !DSigXadesExtender.IsFinalized)
-                    ((DCommon)DBridgeNetHelper.dSigTools).Finalize();
+                    DBridgeNetHelper.dSigTools.Finalize();
             }
 
             return false;
