@@ -936,7 +936,5 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
         private DataGridViewCheckBoxColumn isReadDataGridViewCheckBoxColumn;
 
         private delegate EkrHistComService.ConsignmentObjectSimpleDetail delegGet(string consignmentIdentifier);
-
-        private delegate EkrHistComService.ConsignmentList delegList();
     }
 }

@@ -90,9 +90,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
             {
                 dgwRegistrations.DataSource = null;
                 
-                delegList dlgtList = new delegList(this.registrationList);
-
-                RegistrationList list = dlgtList();
+                RegistrationList list = this.registrationList();
 
                 dgwRegistrations.DataSource = list.Detail;
                 ucPager.TotalRecords = list.TotalCount;
@@ -120,9 +118,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
             {
                 dgwRegistrations.DataSource = null;
 
-                delegList dlgtList = new delegList(this.registrationList);
-
-                RegistrationList list = dlgtList();
+                RegistrationList list = this.registrationList();
 
                 dgwRegistrations.DataSource = list.Detail;
                 ucPager.TotalRecords = list.TotalCount;
@@ -145,9 +141,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
             {
                 dgwRegistrations.DataSource = null;
 
-                delegList dlgtList = new delegList(this.registrationList);
-
-                RegistrationList list = dlgtList();
+                RegistrationList list = this.registrationList();
 
                 dgwRegistrations.DataSource = list.Detail;
                 ucPager.TotalRecords = list.TotalCount;
@@ -444,8 +438,6 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
         }
 
         private delegate RegistrationObjectDetailSimple delegGet(String registrationIdentifier);
-
-        private delegate RegistrationList delegList();
 
         #endregion
 

@@ -255,8 +255,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
                 string error = validateInputSend();
                 if (string.IsNullOrEmpty(error))
                 {
-                    delegSend del = registrationSend;
-                    del.Invoke();
+                    registrationSend();
                     MessageBox.Show("Podanie bolo úspešne odoslané.", "Informácia", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
@@ -1132,7 +1131,5 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
 
         }
         #endregion
-
-        private delegate void delegSend();
     }
 }
