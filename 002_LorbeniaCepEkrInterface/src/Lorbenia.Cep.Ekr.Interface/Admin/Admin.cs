@@ -67,15 +67,14 @@ namespace Lorbenia.Cep.Ekr.Interface.Admin
 
         public int GetInterfaceSafetyOptions(ref Guid riid, out int pdwSupportedOptions, out int pdwEnabledOptions)
         {
-            // INTERFACESAFE_FOR_UNTRUSTED_CALLER | INTERFACESAFE_FOR_UNTRUSTED_DATA
-            pdwSupportedOptions = 3;
-            pdwEnabledOptions = 3;
-            return 0;
+            pdwSupportedOptions = NativeMethods.INTERFACESAFE_FOR_UNTRUSTED_CALLER | NativeMethods.INTERFACESAFE_FOR_UNTRUSTED_DATA;
+            pdwEnabledOptions = NativeMethods.INTERFACESAFE_FOR_UNTRUSTED_CALLER | NativeMethods.INTERFACESAFE_FOR_UNTRUSTED_DATA;
+            return NativeMethods.S_OK;
         }
         public int SetInterfaceSafetyOptions(ref Guid riid, int dwOptionSetMask, int dwEnabledOptions)
         {
             
-            return 0;
+            return NativeMethods.S_OK;
         }
 
         /// <summary>

@@ -165,20 +165,16 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
         //---------------------- [interface implementing] -------------------------
         public int GetInterfaceSafetyOptions(ref Guid riid, out int pdwSupportedOptions, out int pdwEnabledOptions)
         {
-            //IObjectSafety.
-            //    INTERFACESAFE_FOR_UNTRUSTED_CALLER	0x00000001
-            //    INTERFACESAFE_FOR_UNTRUSTED_DATA	0x00000002
+            pdwSupportedOptions = NativeMethods.INTERFACESAFE_FOR_UNTRUSTED_CALLER | NativeMethods.INTERFACESAFE_FOR_UNTRUSTED_DATA;
 
-            pdwSupportedOptions = 3;   // INTERFACESAFE_FOR_UNTRUSTED_CALLER | INTERFACESAFE_FOR_UNTRUSTED_DATA
+            pdwEnabledOptions = NativeMethods.INTERFACESAFE_FOR_UNTRUSTED_CALLER | NativeMethods.INTERFACESAFE_FOR_UNTRUSTED_DATA;
 
-            pdwEnabledOptions = 3;     // INTERFACESAFE_FOR_UNTRUSTED_CALLER | INTERFACESAFE_FOR_UNTRUSTED_DATA
-
-            return 0;   // S_OK
+            return NativeMethods.S_OK;
         }
 
         public int SetInterfaceSafetyOptions(ref Guid riid, int dwOptionSetMask, int dwEnabledOptions)
         {
-            return 0;  //just accept caller's requirements
+            return NativeMethods.S_OK;  //just accept caller's requirements
         }
         //--------------------------------------------
 
