@@ -95,15 +95,15 @@ namespace Lorbenia.Cep.Ekr.Interface.Setup.Installer.Class
             base.OnBeforeUninstall(savedState);
 
             string pathLog = Path.Combine(savedState["TargetDir"].ToString(), "Log");
-            string filenulo = Path.Combine(savedState["TargetDir"].ToString(), "Dials.xml");
-            string filenulo2 = Path.Combine(savedState["TargetDir"].ToString(), "DialsEkr2.xml");
-            string filenulo3 = Path.Combine(savedState["TargetDir"].ToString(), "DialsECommerce.xml");
+            string pathDials = Path.Combine(savedState["TargetDir"].ToString(), "Dials.xml");
+            string pathDialsEkr2 = Path.Combine(savedState["TargetDir"].ToString(), "DialsEkr2.xml");
+            string pathDialsECommerce = Path.Combine(savedState["TargetDir"].ToString(), "DialsECommerce.xml");
 
             try
             {
-                if ( File.Exists(filenulo))
+                if ( File.Exists(pathDials))
                 {
-                    File.Delete(filenulo);
+                    File.Delete(pathDials);
                 }
 
                 if (Directory.Exists(pathLog))
@@ -111,14 +111,14 @@ namespace Lorbenia.Cep.Ekr.Interface.Setup.Installer.Class
                     Directory.Delete(pathLog, true);
                 }
 
-                if (File.Exists(filenulo2))
+                if (File.Exists(pathDialsEkr2))
                 {
-                    File.Delete(filenulo2);
+                    File.Delete(pathDialsEkr2);
                 }
 
-                if (File.Exists(filenulo3))
+                if (File.Exists(pathDialsECommerce))
                 {
-                    File.Delete(filenulo3);
+                    File.Delete(pathDialsECommerce);
                 }
             }
             catch { }
