@@ -111,7 +111,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
                     {
                         tbCreateAndSendIDBI.Text = filename[1];
                     }
-                    string t = System.IO.File.ReadAllText(od.FileName);
+                    System.IO.File.ReadAllText(od.FileName);
                     tbCreateAndSendXmlDataPath.Text = od.FileName;
                 }
                 catch (IOException)
@@ -410,10 +410,10 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
         }
         private void registrationSend()
         {
-            Form l = null;
+            Form frmLoading = null;
             try
             {
-                l = ShowLoadingWindow(this);
+                frmLoading = ShowLoadingWindow(this);
                 if (!Communication.Initialize())
                 {
                     throw new Exception(Communication.ErrorMessage);
@@ -461,7 +461,7 @@ namespace Lorbenia.Cep.Ekr.Client.EKR
             }
             finally
             {
-                l.Close();
+                frmLoading.Close();
             }
         }
 

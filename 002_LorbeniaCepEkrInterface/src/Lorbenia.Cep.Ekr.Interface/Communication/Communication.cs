@@ -223,9 +223,9 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                 PrihlasenieCertifikatomVyzva_Vstup tPrihlasenieCertifikatomVyzvaIn = new PrihlasenieCertifikatomVyzva_Vstup() { NazovUctu = null };                
                 try
                 {
-                    string s1 = System.Environment.UserName; if (String.IsNullOrEmpty(s1)) s1 = System.Environment.MachineName;
-                    string s2 = Environment.Version.ToString(); if (s2 != null) s1 += "_" + s2;
-                    tPrihlasenieCertifikatomVyzvaIn.NazovUctu = (String.IsNullOrEmpty(s1)) ? null : s1;
+                    string accountName = System.Environment.UserName; if (String.IsNullOrEmpty(accountName)) accountName = System.Environment.MachineName;
+                    string version = Environment.Version.ToString(); if (version != null) accountName += "_" + version;
+                    tPrihlasenieCertifikatomVyzvaIn.NazovUctu = (String.IsNullOrEmpty(accountName)) ? null : accountName;
                 }
                 catch
                 {
