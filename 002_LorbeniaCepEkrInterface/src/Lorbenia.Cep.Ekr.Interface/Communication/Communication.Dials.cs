@@ -166,12 +166,14 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                         if (DateTime.Parse(foundRows[i]["PlatnostDoUTC"].ToString()) >= DateTime.Now)
                         {
                             kodTypuObjektu = Convert.ToUInt64(foundRows[i]["Kod"].ToString());
+                            foundRows[0] = foundRows[i];
                             break;
                         }
                     }
                     else
                     {
                         kodTypuObjektu = Convert.ToUInt64(foundRows[i]["Kod"].ToString());
+                        foundRows[0] = foundRows[i];
                         break;
                     }
                 }
@@ -183,7 +185,6 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                     return false;
                 }
 
-                foundRows[0] = foundRows.First(r => !(r.Table.Columns.Contains("PlatnostDoUTC") && r["PlatnostDoUTC"].ToString().Length > 0) || DateTime.Parse(r["PlatnostDoUTC"].ToString()) >= DateTime.Now);
                 nazov = foundRows[0]["Nazov"].ToString();
                 xsdUri = foundRows[0]["XsdUri"].ToString();
                 xsdData = foundRows[0]["XsdData"].ToString();
@@ -358,12 +359,14 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                         if (DateTime.Parse(foundRows[i]["PlatnostDoUTC"].ToString()) >= DateTime.Now)
                         {
                             kodTypuObjektu = Convert.ToUInt64(foundRows[i]["Kod"].ToString());
+                            foundRows[0] = foundRows[i];
                             break;
                         }
                     }
                     else
                     {
                         kodTypuObjektu = Convert.ToUInt64(foundRows[i]["Kod"].ToString());
+                        foundRows[0] = foundRows[i];
                         break;
                     }
                 }
@@ -375,7 +378,6 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                     return false;
                 }
 
-                foundRows[0] = foundRows.First(r => !(r.Table.Columns.Contains("PlatnostDoUTC") && r["PlatnostDoUTC"].ToString().Length > 0) || DateTime.Parse(r["PlatnostDoUTC"].ToString()) >= DateTime.Now);
                 nazov = foundRows[0]["Nazov"].ToString();
                 xsdUri = foundRows[0]["XsdUri"].ToString();
                 xsdData = foundRows[0]["XsdData"].ToString();
@@ -548,12 +550,14 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                         if (DateTime.Parse(foundRows[i]["PlatnostDoUTC"].ToString()) >= DateTime.Now)
                         {
                             kodTypuObjektu = Convert.ToUInt64(foundRows[i]["Kod"].ToString());
+                            foundRows[0] = foundRows[i];
                             break;
                         }
                     }
                     else
                     {
                         kodTypuObjektu = Convert.ToUInt64(foundRows[i]["Kod"].ToString());
+                        foundRows[0] = foundRows[i];
                         break;
                     }
                 }
@@ -565,7 +569,6 @@ namespace Lorbenia.Cep.Ekr.Interface.Communication
                     return false;
                 }
 
-                foundRows[0] = foundRows.First(r => !(r.Table.Columns.Contains("PlatnostDoUTC") && r["PlatnostDoUTC"].ToString().Length > 0) || DateTime.Parse(r["PlatnostDoUTC"].ToString()) >= DateTime.Now);
                 nazov = foundRows[0]["Nazov"].ToString();
                 xsdUri = foundRows[0]["XsdUri"].ToString();
                 xsdData = foundRows[0]["XsdData"].ToString();
