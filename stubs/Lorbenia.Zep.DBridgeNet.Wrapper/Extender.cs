@@ -263,8 +263,6 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
 
         private string info(XmlDocument document, XmlElement root, List<XElement> envelopes, List<XmlElement> dispatchObjects)
         {
-            XElement objectIds = new XElement("ObjectIdList");
-            XElement signatureIds = new XElement("SignatureIdList");
             XElement signatureInfos = new XElement("SignatureInfoList");
             foreach (XmlElement signature in signatures(document))
             {
@@ -282,8 +280,6 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
                         text("Encoding", item.Encoding ?? dataObject.GetAttribute("Encoding")),
                         new XElement("Data", content(dataObject))));
                 }
-                objectIds.Add(signedObjects.Elements().Select(x => new XElement(x.Element("ObjectId"))));
-                signatureIds.Add(new XElement("SignatureId", signature.GetAttribute("Id")));
                 signatureInfos.Add(new XElement("SignatureInfo",
                     new XElement("SignatureId", signature.GetAttribute("Id")),
                     text("X509CertificateDataBase64", Signer.CertificateBase64(signature)),
@@ -299,6 +295,8 @@ namespace Lorbenia.Zep.DBridgeNet.Wrapper
                     value("Encoding", dispatchObject.GetAttributeNode("Encoding")),
                     new XElement("Data", content(dispatchObject))));
 
+            XElement objectIds = new XElement("ObjectIdList", signatureInfos.Descendants("SignedObjectInfo").Select(x => new XElement(x.Element("ObjectId"))));
+            XElement signatureIds = new XElement("SignatureIdList", signatureInfos.Elements().Select(x => new XElement(x.Element("SignatureId"))));
             return new XElement("DataSignaturesInfo",
                 value("Id", root.GetAttributeNode("Id")),
                 value("Uri", root.GetAttributeNode("URI")),
